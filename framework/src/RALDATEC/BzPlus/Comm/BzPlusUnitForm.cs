@@ -1,0 +1,151 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+using Finance.Component.Message;
+
+namespace RALDATEC.BzPlus.Comm
+{
+	/// <summary>
+	/// The base of every unit screen: the title, the toolbar that SetSkin lays out, the client area that the
+	/// unit's designer fills, and the unit's message (FxMsgMgr) and main program (FxMainForm).
+	/// The main program creates a unit, hands it both, calls FormInitialize, then InitData.
+	/// </summary>
+	public class BzPlusUnitForm : Form
+	{
+		/// <summary>How long Exec waits for the server, in milliseconds.</summary>
+		const int ExecTimeout = 30000;
+
+		protected Label lblUnitFormCommonTitle;
+		protected Panel pnClientAreaBk;
+		FlowLayoutPanel pnSkinButtons;
+		MessageManager msgMgr;
+
+		public BzPlusUnitForm()
+		{
+			lblUnitFormCommonTitle = new Label();
+			lblUnitFormCommonTitle.Location = new Point(20, 12);
+			lblUnitFormCommonTitle.Size = new Size(400, 24);
+			lblUnitFormCommonTitle.Font = new Font(Font.FontFamily, 12F, FontStyle.Bold);
+			pnSkinButtons = new FlowLayoutPanel();
+			pnSkinButtons.Location = new Point(20, 42);
+			pnSkinButtons.Size = new Size(420, 28);
+			pnSkinButtons.FlowDirection = FlowDirection.LeftToRight;
+			pnClientAreaBk = new Panel();
+			pnClientAreaBk.Location = new Point(25, 75);
+			Controls.Add(lblUnitFormCommonTitle);
+			Controls.Add(pnSkinButtons);
+			Controls.Add(pnClientAreaBk);
+		}
+
+		public string FxCode { get; set; }
+		public string FxComment { get; set; }
+		public string FxName { get; set; }
+		public string FxRequestId { get; set; }
+		public string FxVersion { get; set; }
+		public string FxXctlInitName { get; set; }
+		public string FxXctlPrintName { get; set; }
+		public string FxXctlExcelName { get; set; }
+		public string FxXctlReqName { get; set; }
+		public string FxXctlResName { get; set; }
+		public string FxXsltTestName { get; set; }
+
+		public IBzPlusMainForm FxMainForm { get; set; }
+
+		/// <summary>The unit's message; a manager that no form holds yet takes this form's controls.</summary>
+		public MessageManager FxMsgMgr
+		{
+			get { return msgMgr; }
+			set
+			{
+				msgMgr = value;
+				if (value != null && value.Form == null)
+					value.Form = this;
+			}
+		}
+
+		/// <summary>
+		/// Lays out the skin. Keys: "buttons", a '|' list of Print, Excel, Cal, Refresh and Close for the
+		/// toolbar; "pnClientArea", the unit's panel inside the client area.
+		/// </summary>
+		public void SetSkin(Hashtable skin)
+		{
+			pnSkinButtons.Controls.Clear();
+			string buttons = skin["buttons"] as string;
+			if (buttons != null)
+				foreach (string name in buttons.Split('|'))
+					AddSkinButton(name.Trim());
+			Panel clientArea = skin["pnClientArea"] as Panel;
+			if (clientArea != null)
+				clientArea.BackColor = Color.White;
+		}
+
+		void AddSkinButton(string name)
+		{
+			Button button = new Button();
+			button.Name = "skin" + name;
+			button.AutoSize = true;
+			switch (name)
+			{
+				case "Print": button.Text = "인쇄"; button.Click += delegate { Print(); }; break;
+				case "Excel": button.Text = "엑셀저장"; button.Click += delegate { Save(); }; break;
+				case "Cal": button.Text = "계산기"; button.Click += delegate { FxMainForm.DispMessage(OutsidePrograms.Calculator.Start()); }; break;
+				case "Refresh": button.Text = "새로고침"; button.Click += delegate { ResetAll(); }; break;
+				case "Close": button.Text = "닫기"; button.Click += delegate { Close(); }; break;
+				default: return;
+			}
+			pnSkinButtons.Controls.Add(button);
+		}
+
+		/// <summary>Applies the unit's Init template.</summary>
+		public virtual void FormInitialize()
+		{
+			FxMainForm.FormInitializeCommon(this, FxMsgMgr, FxXctlInitName);
+		}
+
+		/// <summary>Takes the data that the caller hands the unit when it opens it.</summary>
+		public virtual void InitData(object initData)
+		{
+		}
+
+		/// <summary>Brings the screen back to its first state (the toolbar's Refresh).</summary>
+		public virtual void ResetAll()
+		{
+		}
+
+		public virtual void Print()
+		{
+		}
+
+		public virtual void Save()
+		{
+		}
+
+		/// <summary>Runs the unit's own transaction (FxRequestId with its Req/Res templates).</summary>
+		protected virtual object Exec()
+		{
+			return Exec(FxRequestId, FxXctlReqName, FxXctlResName, FxXsltTestName);
+		}
+
+		/// <summary>
+		/// Sends the transaction that the Req template's name carries ("Xctl.&lt;code&gt;_Req.xml") with the
+		/// message's fields to requestId, and binds the answer. A refusal is shown and thrown. The Test
+		/// template names a canned answer and is not used. Returns the answer's XML.
+		/// </summary>
+		public object Exec(string requestId, string req, string res, string test)
+		{
+			string code = req;
+			if (code.StartsWith("Xctl.")) code = code.Substring(5);
+			if (code.EndsWith("_Req.xml")) code = code.Substring(0, code.Length - 8);
+			string request = FxMsgMgr.BuildRequest(code, this, req);
+			string answer = (string)FxMainForm.RequestDirect(requestId, request, ExecTimeout);
+			string[] refusal = FxMsgMgr.ReadAnswer(answer, this, res);
+			if (refusal != null)
+			{
+				FxMainForm.ErrorMessage("[" + refusal[0] + "] " + refusal[1]);
+				throw new BzPlusException(refusal[0], refusal[1]);
+			}
+			return answer;
+		}
+	}
+}

@@ -1,0 +1,182 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using Finance.Component.Message;
+using RALDATEC.BzPlus.Comm;
+
+namespace RALDATEC.BzPlus.Main
+{
+	/// <summary>
+	/// The main program (every unit's FxMainForm): lists the units, opens one by its code, holds the
+	/// session that the bank's server hands over at the start, and carries the units' requests to it.
+	/// </summary>
+	public class MainForm : Form, IBzPlusMainForm
+	{
+		/// <summary>The units of this program: code, class, title.</summary>
+		static readonly string[,] Units =
+		{
+			{ "10119901", "FaultyBankInquiryForm", "장애은행조회" },
+		};
+
+		readonly string serverUrl;
+		readonly Hashtable vars = new Hashtable();
+		ListView lvUnits;
+		TextBox txtUnitCode;
+
+		/// <param name="serverUrl">The bank's server, ending in '/'.</param>
+		/// <param name="user">The signed-in user (sign-in itself is a stand-in: a setting names the user).</param>
+		public MainForm(string serverUrl, string user)
+		{
+			this.serverUrl = serverUrl;
+			InitializeComponent();
+			LoadSession(user);
+		}
+
+		void InitializeComponent()
+		{
+			Text = "BzPlus 기업뱅킹";
+			ClientSize = new Size(520, 420);
+			StartPosition = FormStartPosition.CenterScreen;
+			Label lblCode = new Label { Text = "화면번호", Location = new Point(12, 15), AutoSize = true };
+			txtUnitCode = new TextBox { Name = "txtUnitCode", Location = new Point(80, 12), Width = 160 };
+			Button btnOpen = new Button { Name = "btnOpen", Text = "열기", Location = new Point(250, 10) };
+			btnOpen.Click += delegate { CreateUnitForm(txtUnitCode.Text.Trim()); };
+			AcceptButton = btnOpen;
+			lvUnits = new ListView
+			{
+				Name = "lvUnits",
+				Location = new Point(12, 45),
+				Size = new Size(496, 360),
+				View = View.Details,
+				FullRowSelect = true,
+				Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
+			};
+			lvUnits.Columns.Add("화면번호", 100);
+			lvUnits.Columns.Add("화면명", 380);
+			for (int i = 0; i < Units.GetLength(0); i++)
+				lvUnits.Items.Add(new ListViewItem(new string[] { Units[i, 0], Units[i, 2] }));
+			lvUnits.ItemActivate += delegate
+			{
+				if (lvUnits.SelectedItems.Count > 0)
+					CreateUnitForm(lvUnits.SelectedItems[0].Text);
+			};
+			Controls.AddRange(new Control[] { lblCode, txtUnitCode, btnOpen, lvUnits });
+		}
+
+		/// <summary>Takes the session values from the server and derives the period dates from its date.</summary>
+		void LoadSession(string user)
+		{
+			XmlDocument doc = new XmlDocument();
+			XmlElement request = doc.CreateElement("request");
+			doc.AppendChild(request);
+			request.SetAttribute("code", "session");
+			MessageXml.Write(request, "사용자", user);
+			XmlDocument answer = new XmlDocument();
+			answer.LoadXml((string)RequestDirect("session.jsp", doc.OuterXml, 15000));
+			foreach (DictionaryEntry value in MessageXml.ReadAll(answer.DocumentElement))
+				vars[value.Key] = value.Value;
+			DateTime today = DateTime.ParseExact((string)vars["금일"], "yyyy-MM-dd", null);
+			vars["3일전일"] = today.AddDays(-3).ToString("yyyy-MM-dd");
+			vars["1주전일"] = today.AddDays(-7).ToString("yyyy-MM-dd");
+			vars["15일전일"] = today.AddDays(-15).ToString("yyyy-MM-dd");
+			vars["1달전일"] = today.AddMonths(-1).ToString("yyyy-MM-dd");
+			vars["3달전일"] = today.AddMonths(-3).ToString("yyyy-MM-dd");
+		}
+
+		public Hashtable GetFxMainVars()
+		{
+			return vars;
+		}
+
+		public object CreateUnitForm(string code)
+		{
+			return CreateUnitForm(code, null, true);
+		}
+
+		/// <summary>Opens a unit by its code: a unit of the list, or the class "bz" + code.</summary>
+		public object CreateUnitForm(string code, Hashtable param, bool show)
+		{
+			string className = "bz" + code;
+			for (int i = 0; i < Units.GetLength(0); i++)
+				if (Units[i, 0] == code)
+					className = Units[i, 1];
+			return CreateUnitFormFamilly(className, code, param, show);
+		}
+
+		public object CreateUnitFormFamilly(string className, string code, Hashtable param, bool show)
+		{
+			Type type = FindFormType(className);
+			if (type == null)
+			{
+				DispMessage("[" + code + "] 화면은 이 프로그램에 설치되어 있지 않습니다.");
+				return null;
+			}
+			Form form = (Form)Activator.CreateInstance(type);
+			BzPlusUnitForm unit = form as BzPlusUnitForm;
+			if (unit != null)
+			{
+				unit.FxMainForm = this;
+				unit.FxMsgMgr = new MessageManager(vars);
+				unit.FormInitialize();
+				unit.InitData(param);
+			}
+			if (show)
+				form.Show();
+			return form;
+		}
+
+		static Type FindFormType(string className)
+		{
+			foreach (Type type in Assembly.GetExecutingAssembly().GetTypes())
+				if (type.Name == className && typeof(Form).IsAssignableFrom(type) && !type.IsAbstract)
+					return type;
+			return null;
+		}
+
+		/// <summary>Posts the data to the server's requestId ("trans.jsp", "XMLHTTP", ...) and returns its answer.</summary>
+		public object RequestDirect(string requestId, string data, int timeout)
+		{
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(serverUrl + requestId);
+			request.Method = "POST";
+			request.Timeout = timeout;
+			request.ContentType = "text/xml; charset=utf-8";
+			byte[] body = Encoding.UTF8.GetBytes(data);
+			using (Stream stream = request.GetRequestStream())
+				stream.Write(body, 0, body.Length);
+			using (WebResponse response = request.GetResponse())
+			using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+				return reader.ReadToEnd();
+		}
+
+		public void FormInitializeCommon(Form form, MessageManager msgMgr, string template)
+		{
+			msgMgr.ApplyInit(form, template);
+		}
+
+		public void DispMessage(string message)
+		{
+			ShowMessage(message, MessageBoxIcon.Information);
+		}
+
+		public void ErrorMessage(Exception ex)
+		{
+			ShowMessage(ex.Message, MessageBoxIcon.Error);
+		}
+
+		public void ErrorMessage(string message)
+		{
+			ShowMessage(message, MessageBoxIcon.Error);
+		}
+
+		protected virtual void ShowMessage(string message, MessageBoxIcon icon)
+		{
+			MessageBox.Show(message, Text, MessageBoxButtons.OK, icon);
+		}
+	}
+}

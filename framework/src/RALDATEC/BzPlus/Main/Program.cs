@@ -1,0 +1,21 @@
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+
+namespace RALDATEC.BzPlus.Main
+{
+	static class Program
+	{
+		/// <summary>Starts the main program against the server that the settings name; a unit code
+		/// on the command line opens that unit at once.</summary>
+		[STAThread]
+		static void Main(string[] args)
+		{
+			Application.EnableVisualStyles();
+			MainForm shell = new MainForm(ConfigurationManager.AppSettings["ServerUrl"], ConfigurationManager.AppSettings["User"]);
+			if (args.Length > 0)
+				shell.Shown += delegate { shell.CreateUnitForm(args[0]); };
+			Application.Run(shell);
+		}
+	}
+}

@@ -1,0 +1,117 @@
+// Stand-in for the bank's server: an HttpListener on a loopback port that answers the client's
+// "trans.jsp", "XMLHTTP", "sessTime.jsp" and "session.jsp" requests, computing every answer from the one
+// customer's data in bank-data.xml (kept in memory while it runs).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Xml;
+using Finance.Component.Message;
+
+namespace BankServer
+{
+	/// <summary>A refusal: the error code and text that the client shows.</summary>
+	public class Refusal : Exception
+	{
+		public readonly string Code;
+
+		public Refusal(string code, string message) : base(message) { Code = code; }
+	}
+
+	public partial class Server : IDisposable
+	{
+		readonly HttpListener listener = new HttpListener();
+		readonly Dictionary<string, Action<Hashtable, XmlElement>> transactions;
+
+		/// <summary>The customer's data.</summary>
+		public readonly XmlDocument Data = new XmlDocument();
+
+		public Server(string dataFile)
+		{
+			Data.Load(dataFile);
+			transactions = new Dictionary<string, Action<Hashtable, XmlElement>>
+			{
+				{ "session", Session },
+				{ "100011", FaultyBanks },
+			};
+		}
+
+		public void Start(int port)
+		{
+			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+			listener.Start();
+			new Thread(Listen) { IsBackground = true }.Start();
+		}
+
+		public void Dispose()
+		{
+			listener.Close();
+		}
+
+		void Listen()
+		{
+			while (listener.IsListening)
+			{
+				HttpListenerContext context;
+				try { context = listener.GetContext(); }
+				catch (Exception) { return; }
+				string body;
+				using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+					body = reader.ReadToEnd();
+				byte[] answer = Encoding.UTF8.GetBytes(Answer(body));
+				context.Response.ContentType = "text/xml; charset=utf-8";
+				context.Response.OutputStream.Write(answer, 0, answer.Length);
+				context.Response.Close();
+			}
+		}
+
+		/// <summary>The answer to one request: the transaction's fields, or its refusal.</summary>
+		public string Answer(string requestXml)
+		{
+			XmlDocument doc = new XmlDocument();
+			XmlElement response = doc.CreateElement("response");
+			doc.AppendChild(response);
+			try
+			{
+				XmlDocument request = new XmlDocument();
+				request.LoadXml(requestXml);
+				string code = request.DocumentElement.GetAttribute("code");
+				Action<Hashtable, XmlElement> transaction;
+				if (!transactions.TryGetValue(code.Split('_')[0], out transaction))
+					throw new Refusal("E9999", "처리할 수 없는 거래입니다. (" + code + ")");
+				lock (Data)
+					transaction(MessageXml.ReadAll(request.DocumentElement), response);
+			}
+			catch (Refusal refusal)
+			{
+				response.RemoveAll();
+				XmlElement error = doc.CreateElement("error");
+				error.SetAttribute("code", refusal.Code);
+				error.InnerText = refusal.Message;
+				response.AppendChild(error);
+			}
+			return doc.OuterXml;
+		}
+
+		/// <summary>The start of a session: the customer's session values and the server's date.</summary>
+		void Session(Hashtable request, XmlElement response)
+		{
+			foreach (DictionaryEntry value in MessageXml.ReadAll((XmlElement)Data.SelectSingleNode("/bank/session")))
+				MessageXml.Write(response, (string)value.Key, value.Value);
+			MessageXml.Write(response, "사용자", request["사용자"]);
+			MessageXml.Write(response, "금일", DateTime.Today.ToString("yyyy-MM-dd"));
+		}
+
+		/// <summary>100011: the banks now out of service (name, notice).</summary>
+		void FaultyBanks(Hashtable request, XmlElement response)
+		{
+			List<string[]> banks = new List<string[]>();
+			foreach (XmlElement bank in Data.SelectNodes("/bank/banks/bank[@fault != '']"))
+				banks.Add(new string[] { bank.GetAttribute("name"), bank.GetAttribute("fault") });
+			MessageXml.Write(response, "장애은행목록", banks.ToArray());
+		}
+	}
+}
