@@ -4,7 +4,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
 using RALDATEC.BzPlus.Main;
 using Xunit;
 
@@ -17,11 +20,19 @@ namespace BzPlus.Tests
 	{
 		public readonly List<string> Messages = new List<string>();
 
+		/// <summary>The file that the next file question is answered with.</summary>
+		public string FileAnswer;
+
 		public TestShell(string serverUrl) : base(serverUrl, "hanbit01") { }
 
 		protected override void ShowMessage(string message, MessageBoxIcon icon)
 		{
 			Messages.Add(message);
+		}
+
+		public override string AskFileName(string filter, string fileName, bool save)
+		{
+			return FileAnswer;
 		}
 	}
 
@@ -30,6 +41,8 @@ namespace BzPlus.Tests
 	{
 		public readonly BankServer.Server Server;
 		public readonly TestShell Shell;
+		/// <summary>A folder of this test's own: the printer's pages and saved files go here.</summary>
+		public readonly string Folder = Path.Combine(Path.GetTempPath(), "bzplus-test-" + Guid.NewGuid().ToString("N"));
 
 		public Bank()
 		{
@@ -40,6 +53,14 @@ namespace BzPlus.Tests
 			Server = new BankServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bank-data.xml"));
 			Server.Start(port);
 			Shell = new TestShell("http://127.0.0.1:" + port + "/");
+			Directory.CreateDirectory(Folder);
+			PrinterDevice.Printer.Folder = Path.Combine(Folder, "prints");
+		}
+
+		/// <summary>The pages printed so far.</summary>
+		public string[] Printed()
+		{
+			return Directory.Exists(PrinterDevice.Printer.Folder) ? Directory.GetFiles(PrinterDevice.Printer.Folder, "*.png") : new string[0];
 		}
 
 		/// <summary>Opens a unit from the shell by its code.</summary>
@@ -51,6 +72,40 @@ namespace BzPlus.Tests
 		public static T Find<T>(Control form, string name) where T : Control
 		{
 			return (T)form.Controls.Find(name, true)[0];
+		}
+
+		/// <summary>Clicks a control as the user does, whatever kind of control it is.</summary>
+		public static void Click(Control form, string name)
+		{
+			Control control = Find<Control>(form, name);
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+		}
+
+		/// <summary>Presses a grid's cell with the mouse.</summary>
+		public static void ClickCell(C1FlexGrid grid, int row, int col)
+		{
+			Rectangle cell = grid.GetCellRect(row, col);
+			MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { press });
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+		}
+
+		/// <summary>Runs act on the next dialog of type T that opens, then closes it.</summary>
+		public static void OnDialog<T>(Action<T> act) where T : Form
+		{
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms)
+					if (form is T && form.Visible && form.Modal)
+					{
+						timer.Stop();
+						try { act((T)form); }
+						finally { form.Close(); }
+						return;
+					}
+			};
+			timer.Start();
 		}
 
 		public void Dispose()

@@ -178,8 +178,8 @@ namespace RALDATEC.BzPlus.Unit
 			this.buttonClose.AdjustImageLocation = new System.Drawing.Point(0, 0);
 			this.buttonClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.buttonClose.BackColor = System.Drawing.Color.White;
-			this.buttonClose.BtnShape = RALDATEC.BzPlus.Finance.Control.Input.emunType.BtnShape.Rectangle;
-			this.buttonClose.BtnStyle = RALDATEC.BzPlus.Finance.Control.Input.emunType.XPStyle.Default;
+			this.buttonClose.BtnShape = Finance.Control.Input.emunType.BtnShape.Rectangle;
+			this.buttonClose.BtnStyle = Finance.Control.Input.emunType.XPStyle.Default;
 			this.buttonClose.Location = new System.Drawing.Point(704, 152);
 			this.buttonClose.Name = "buttonClose";
 			this.buttonClose.Size = new System.Drawing.Size(74, 23);
@@ -192,8 +192,8 @@ namespace RALDATEC.BzPlus.Unit
 			this.btnPrint.AdjustImageLocation = new System.Drawing.Point(0, 0);
 			this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnPrint.BackColor = System.Drawing.Color.White;
-			this.btnPrint.BtnShape = RALDATEC.BzPlus.Finance.Control.Input.emunType.BtnShape.Rectangle;
-			this.btnPrint.BtnStyle = RALDATEC.BzPlus.Finance.Control.Input.emunType.XPStyle.Default;
+			this.btnPrint.BtnShape = Finance.Control.Input.emunType.BtnShape.Rectangle;
+			this.btnPrint.BtnStyle = Finance.Control.Input.emunType.XPStyle.Default;
 			this.btnPrint.Location = new System.Drawing.Point(624, 152);
 			this.btnPrint.Name = "btnPrint";
 			this.btnPrint.Size = new System.Drawing.Size(74, 23);

@@ -36,6 +36,9 @@ namespace BankServer
 			{
 				{ "session", Session },
 				{ "100011", FaultyBanks },
+				{ "100019", RemittanceSms },
+				{ "130201", DepositTransactions },
+				{ "130205", ChequeDepositTransactions },
 			};
 		}
 
@@ -102,6 +105,7 @@ namespace BankServer
 			foreach (DictionaryEntry value in MessageXml.ReadAll((XmlElement)Data.SelectSingleNode("/bank/session")))
 				MessageXml.Write(response, (string)value.Key, value.Value);
 			MessageXml.Write(response, "사용자", request["사용자"]);
+			MessageXml.Write(response, "예금계좌", AccountList());
 			MessageXml.Write(response, "금일", DateTime.Today.ToString("yyyy-MM-dd"));
 		}
 

@@ -9,6 +9,8 @@ using Finance.Component.Message.ControlProviders;
 
 namespace Finance.Component.Message
 {
+	using Control = System.Windows.Forms.Control;
+
 	/// <summary>
 	/// A form's message (its FxMsgMgr). Keys: "#name" a field of the message, "##name" a session value of
 	/// the main program, "^name" the form's control of that Name, read and written through its provider.
@@ -35,8 +37,24 @@ namespace Finance.Component.Message
 		/// <summary>The form whose controls "^" keys name; the first form that is handed this manager.</summary>
 		public Control Form { get; set; }
 
+		/// <summary>The built-in functions that units and templates call by name.</summary>
+		public FunctionProvider BuiltinFunc
+		{
+			get { return FunctionManager.FunctionProvider; }
+		}
+
 		/// <summary>A field (a string, or records as string[][]); an unset field reads as "".</summary>
 		public object GetValue(string key)
+		{
+			return GetValue(Form, key);
+		}
+
+		public void SetValue(string key, object value)
+		{
+			SetValue(Form, key, value);
+		}
+
+		object GetValue(Control form, string key)
 		{
 			if (key.StartsWith("##"))
 				return session[key.Substring(2)] ?? "";
@@ -44,13 +62,13 @@ namespace Finance.Component.Message
 				return fields[key.Substring(1)] ?? "";
 			if (key.StartsWith("^"))
 			{
-				Control control = FindControl(key.Substring(1));
+				Control control = FindControl(form, key.Substring(1));
 				return ProviderFor(control).GetValue(control);
 			}
 			throw new ArgumentException("Unknown message key: " + key);
 		}
 
-		public void SetValue(string key, object value)
+		void SetValue(Control form, string key, object value)
 		{
 			if (key.StartsWith("##"))
 				session[key.Substring(2)] = value;
@@ -58,16 +76,37 @@ namespace Finance.Component.Message
 				fields[key.Substring(1)] = value;
 			else if (key.StartsWith("^"))
 			{
-				Control control = FindControl(key.Substring(1));
+				Control control = FindControl(form, key.Substring(1));
 				ProviderFor(control).SetValue(control, value);
 			}
 			else
 				throw new ArgumentException("Unknown message key: " + key);
 		}
 
+		/// <summary>Writes a template item's value to its key: records shifted to the item's column,
+		/// and added below the grid's rows when the item appends.</summary>
+		void Bind(Control form, XctlTemplate.Item item, object value)
+		{
+			object[] records = value as object[];
+			if (records != null && item.Key.StartsWith("^"))
+			{
+				List<object> rows = new List<object>();
+				if (item.Append)
+					rows.AddRange((object[])GetValue(form, item.Key));
+				foreach (object record in records)
+				{
+					List<object> cells = new List<object>(new object[item.Col]);
+					cells.AddRange((IEnumerable<object>)record);
+					rows.Add(cells.ToArray());
+				}
+				value = rows.ToArray();
+			}
+			SetValue(form, item.Key, value);
+		}
+
 		/// <summary>
-		/// The request for a transaction: its code, every field of the message and the controls that the
-		/// Req template names.
+		/// The request for a transaction: its code, every field of the message and what the Req
+		/// template names.
 		/// </summary>
 		public string BuildRequest(string code, Control form, string reqTemplate)
 		{
@@ -80,13 +119,13 @@ namespace Finance.Component.Message
 			XctlTemplate template = XctlTemplate.Load(form.GetType(), reqTemplate);
 			if (template != null)
 				foreach (XctlTemplate.Item item in template.Items)
-					MessageXml.Write(request, item.Field, item.Control != null ? GetValue("^" + item.Control) : item.Value);
+					MessageXml.Write(request, item.Field, item.Value ?? GetValue(form, item.Key));
 			return doc.OuterXml;
 		}
 
 		/// <summary>
-		/// Puts the answer's fields into the message and binds those that the Res template names to their
-		/// controls. Returns the refusal (code, text) when the server refused, else null.
+		/// Puts the answer's fields into the message and binds those that the Res template names.
+		/// Returns the refusal (code, text) when the server refused, else null.
 		/// </summary>
 		public string[] ReadAnswer(string answer, Control form, string resTemplate)
 		{
@@ -95,17 +134,66 @@ namespace Finance.Component.Message
 			XmlElement error = doc.DocumentElement["error"];
 			if (error != null)
 				return new string[] { error.GetAttribute("code"), error.InnerText };
-			foreach (DictionaryEntry field in MessageXml.ReadAll(doc.DocumentElement))
+			Hashtable values = MessageXml.ReadAll(doc.DocumentElement);
+			foreach (DictionaryEntry field in values)
 				fields[field.Key] = field.Value;
 			XctlTemplate template = XctlTemplate.Load(form.GetType(), resTemplate);
 			if (template != null)
 				foreach (XctlTemplate.Item item in template.Items)
-					if (item.Field != null && item.Control != null)
-						SetValue("^" + item.Control, GetValue("#" + item.Field));
+					if (values.ContainsKey(item.Field) && !item.Key.StartsWith("#"))
+						Bind(form, item, values[item.Field]);
 			return null;
 		}
 
-		/// <summary>Applies an Init template: grid captions and fixed values.</summary>
+		/// <summary>
+		/// The form's data as the template names it: &lt;data&gt;&lt;field&gt;text&lt;/field&gt;..&lt;/data&gt;, records as
+		/// &lt;record&gt;&lt;value&gt;..&lt;/value&gt;..&lt;/record&gt; children, with a caption attribute where a printout
+		/// shows one (a grid's column captions, '|' between them).
+		/// </summary>
+		public string TransformToXml(Control form, string template)
+		{
+			XmlDocument doc = new XmlDocument();
+			XmlElement data = doc.CreateElement("data");
+			doc.AppendChild(data);
+			XctlTemplate xctl = XctlTemplate.Load(form.GetType(), template);
+			if (xctl != null)
+				foreach (XctlTemplate.Item item in xctl.Items)
+				{
+					XmlElement element = doc.CreateElement(item.Field);
+					MessageXml.WriteContent(element, item.Value ?? GetValue(form, item.Key));
+					string caption = item.Caption;
+					C1FlexGrid grid = item.Key.StartsWith("^") ? FindControl(form, item.Key.Substring(1)) as C1FlexGrid : null;
+					if (caption == null && grid != null)
+					{
+						string[] captions = new string[grid.Cols.Count];
+						for (int c = 0; c < captions.Length; c++)
+							captions[c] = grid.Cols[c].Visible ? grid.Cols[c].Caption : "";
+						caption = string.Join("|", captions);
+					}
+					if (caption != null)
+						element.SetAttribute("caption", caption);
+					data.AppendChild(element);
+				}
+			return doc.OuterXml;
+		}
+
+		/// <summary>Reads XML of TransformToXml into the form through the template.</summary>
+		public void TransformFromXml(string xml, Control form, string template)
+		{
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(xml);
+			XctlTemplate xctl = XctlTemplate.Load(form.GetType(), template);
+			if (xctl != null)
+				foreach (XctlTemplate.Item item in xctl.Items)
+				{
+					XmlElement element = doc.DocumentElement[item.Field];
+					if (element != null)
+						Bind(form, item, MessageXml.Read(element));
+				}
+		}
+
+		/// <summary>Applies an Init template: fixed values, a grid's captions, or its columns (which
+		/// define the grid anew, without rows).</summary>
 		public void ApplyInit(Control form, string initTemplate)
 		{
 			XctlTemplate template = XctlTemplate.Load(form.GetType(), initTemplate);
@@ -113,9 +201,23 @@ namespace Finance.Component.Message
 				return;
 			foreach (XctlTemplate.Item item in template.Items)
 			{
-				Control control = FindControl(form, item.Control);
+				Control control = FindControl(form, item.Key.Substring(1));
 				C1FlexGrid grid = control as C1FlexGrid;
-				if (grid != null && item.Caption != null)
+				if (grid != null && item.Columns.Count > 0)
+				{
+					grid.Rows.Count = grid.Rows.Fixed;
+					grid.Cols.Count = item.Columns.Count;
+					for (int c = 0; c < item.Columns.Count; c++)
+					{
+						XctlTemplate.Column column = item.Columns[c];
+						grid.Cols[c].Caption = column.Caption;
+						grid.Cols[c].Width = column.Width;
+						grid.Cols[c].Visible = column.Visible;
+						grid.Cols[c].Format = column.Format;
+						grid.Cols[c].DataType = column.Type == null ? null : Type.GetType(column.Type);
+					}
+				}
+				else if (grid != null && item.Caption != null)
 				{
 					string[] captions = item.Caption.Split('|');
 					for (int c = 0; c < captions.Length && c < grid.Cols.Count; c++)
@@ -124,11 +226,6 @@ namespace Finance.Component.Message
 				if (item.Value != null)
 					ProviderFor(control).SetValue(control, item.Value);
 			}
-		}
-
-		Control FindControl(string name)
-		{
-			return FindControl(Form, name);
 		}
 
 		static Control FindControl(Control form, string name)

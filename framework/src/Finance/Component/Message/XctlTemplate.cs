@@ -6,7 +6,7 @@ using System.Xml;
 namespace Finance.Component.Message
 {
 	/// <summary>
-	/// An Xctl template: &lt;xctl&gt;&lt;item field=".." control=".." caption=".." value=".."/&gt;..&lt;/xctl&gt;.
+	/// An Xctl template: &lt;xctl&gt;&lt;item field=".." key=".." control=".." .../&gt;..&lt;/xctl&gt;, see README.md.
 	/// Templates ship as embedded resources named Xctl/&lt;form class&gt;/&lt;file&gt;, or Xctl/&lt;file&gt; when
 	/// every form shares them; a form finds its own first, then its base classes', then the shared one.
 	/// </summary>
@@ -14,14 +14,27 @@ namespace Finance.Component.Message
 	{
 		public class Item
 		{
-			/// <summary>The message field (without '#').</summary>
+			/// <summary>The name in the request, the answer or the XML.</summary>
 			public string Field;
-			/// <summary>The Name of a control of the form.</summary>
-			public string Control;
-			/// <summary>Grid captions, '|' between columns.</summary>
+			/// <summary>The message key that the value comes from or goes to: "#field" unless named.</summary>
+			public string Key;
+			/// <summary>The caption that a printout or a spreadsheet shows for it.</summary>
 			public string Caption;
 			/// <summary>A fixed value.</summary>
 			public string Value;
+			/// <summary>Records are added below the grid's rows instead of replacing them.</summary>
+			public bool Append;
+			/// <summary>The grid column that a record's first value goes to.</summary>
+			public int Col;
+			/// <summary>An Init template's columns of a grid.</summary>
+			public readonly List<Column> Columns = new List<Column>();
+		}
+
+		public class Column
+		{
+			public string Caption, Type, Format;
+			public int Width;
+			public bool Visible;
 		}
 
 		public readonly List<Item> Items = new List<Item>();
@@ -50,13 +63,33 @@ namespace Finance.Component.Message
 				doc.Load(stream);
 				XctlTemplate template = new XctlTemplate();
 				foreach (XmlElement element in doc.DocumentElement.SelectNodes("item"))
-					template.Items.Add(new Item
+				{
+					Item item = new Item
 					{
 						Field = Attribute(element, "field"),
-						Control = Attribute(element, "control"),
+						Key = Attribute(element, "key"),
 						Caption = Attribute(element, "caption"),
 						Value = Attribute(element, "value"),
-					});
+						Append = element.GetAttribute("append") == "true",
+						Col = element.HasAttribute("col") ? int.Parse(element.GetAttribute("col")) : 0,
+					};
+					if (element.HasAttribute("control"))
+						item.Key = "^" + element.GetAttribute("control");
+					if (item.Key == null && item.Field != null)
+						item.Key = "#" + item.Field;
+					if (item.Field == null && item.Key != null)
+						item.Field = item.Key.TrimStart('#', '^');
+					foreach (XmlElement col in element.SelectNodes("col"))
+						item.Columns.Add(new Column
+						{
+							Caption = col.GetAttribute("caption"),
+							Type = Attribute(col, "type"),
+							Format = Attribute(col, "format"),
+							Width = col.HasAttribute("width") ? int.Parse(col.GetAttribute("width")) : 75,
+							Visible = col.GetAttribute("visible") != "false",
+						});
+					template.Items.Add(item);
+				}
 				return template;
 			}
 		}

@@ -18,7 +18,8 @@ namespace RALDATEC.BzPlus.Comm
 
 		protected Label lblUnitFormCommonTitle;
 		protected Panel pnClientAreaBk;
-		FlowLayoutPanel pnSkinButtons;
+		protected BzUnitFunctionProvider fxBzUnitFunctionProvider = new BzUnitFunctionProvider();
+		internal FlowLayoutPanel pnSkinButtons;
 		MessageManager msgMgr;
 
 		public BzPlusUnitForm()
@@ -113,12 +114,57 @@ namespace RALDATEC.BzPlus.Comm
 		{
 		}
 
+		/// <summary>Prints what the Print template (FxXctlPrintName) names.</summary>
 		public virtual void Print()
 		{
+			PrintXml(FxMsgMgr.TransformToXml(this, FxXctlPrintName));
 		}
 
+		/// <summary>Saves what the Excel template names as a spreadsheet, asking for the file.</summary>
 		public virtual void Save()
 		{
+			Save("");
+		}
+
+		/// <summary>Saves what the Excel template (FxXctlExcelName) names as a spreadsheet; "" asks for the file.</summary>
+		public void Save(string path)
+		{
+			SaveXml(FxMsgMgr.TransformToXml(this, FxXctlExcelName), path);
+		}
+
+		/// <summary>Prints data XML of TransformToXml as plain pages.</summary>
+		protected void PrintXml(string xml)
+		{
+			PrintPages(DataSheetOutput.Pages(FxName ?? Text, DataSheet.Rows(xml)));
+		}
+
+		/// <summary>Writes data XML of TransformToXml as an .xlsx file; "" asks for the file.</summary>
+		protected void SaveXml(string xml, string path)
+		{
+			if (path == "")
+				path = ((Main.MainForm)FxMainForm).AskFileName("Excel 통합 문서 (*.xlsx)|*.xlsx", (FxName ?? Text) + ".xlsx", true);
+			if (string.IsNullOrEmpty(path))
+				return;
+			DataSheetOutput.WriteXlsx(path, DataSheet.Rows(xml));
+			FxMainForm.DispMessage("저장되었습니다: " + path);
+		}
+
+		/// <summary>Runs the report and prints its pages.</summary>
+		public void PrintActiveReport(DataDynamics.ActiveReports.ActiveReport report)
+		{
+			PrintPages(report.Render().ConvertAll(page => (Image)page));
+		}
+
+		void PrintPages(System.Collections.Generic.List<Image> pages)
+		{
+			System.Collections.Generic.List<string> files = PrinterDevice.Printer.Print(FxName ?? Text, pages);
+			FxMainForm.DispMessage("인쇄되었습니다 (" + files.Count + "쪽): " + System.IO.Path.GetDirectoryName(files[0]));
+		}
+
+		/// <summary>While a long query runs, the screen shows the wait cursor.</summary>
+		public void SetWaitFormCancelButton(bool waiting)
+		{
+			Cursor = waiting ? Cursors.WaitCursor : Cursors.Default;
 		}
 
 		/// <summary>Runs the unit's own transaction (FxRequestId with its Req/Res templates).</summary>

@@ -22,6 +22,8 @@ namespace RALDATEC.BzPlus.Main
 		static readonly string[,] Units =
 		{
 			{ "10119901", "FaultyBankInquiryForm", "장애은행조회" },
+			{ "11200201", "bz11200201", "자유입출식 예금 거래내역조회" },
+			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 
 		readonly string serverUrl;
@@ -111,6 +113,15 @@ namespace RALDATEC.BzPlus.Main
 
 		public object CreateUnitFormFamilly(string className, string code, Hashtable param, bool show)
 		{
+			// The remittance screen that opens the SMS notice is not part of this program: opened from
+			// here, the notice tells of the customer's latest remittance that the session holds.
+			if (param == null && className == "RemittanceSmsNoticeForm")
+			{
+				param = new Hashtable();
+				param["수취인번호"] = vars["최근송금수취인번호"];
+				param["의뢰인번호"] = vars["전화번호"];
+				param["문자메세지"] = vars["최근송금문자"];
+			}
 			Type type = FindFormType(className);
 			if (type == null)
 			{
@@ -123,11 +134,15 @@ namespace RALDATEC.BzPlus.Main
 			{
 				unit.FxMainForm = this;
 				unit.FxMsgMgr = new MessageManager(vars);
-				unit.FormInitialize();
-				unit.InitData(param);
 			}
+			// A shown unit is shown first, so that its controls exist when it fills them.
 			if (show)
 				form.Show();
+			if (unit != null)
+			{
+				unit.FormInitialize();
+				unit.InitData(param ?? new Hashtable());
+			}
 			return form;
 		}
 
@@ -172,6 +187,17 @@ namespace RALDATEC.BzPlus.Main
 		public void ErrorMessage(string message)
 		{
 			ShowMessage(message, MessageBoxIcon.Error);
+		}
+
+		/// <summary>Asks the user for a file to save to (save) or to open; null when cancelled.</summary>
+		public virtual string AskFileName(string filter, string fileName, bool save)
+		{
+			using (FileDialog dialog = save ? (FileDialog)new SaveFileDialog() : new OpenFileDialog())
+			{
+				dialog.Filter = filter;
+				dialog.FileName = fileName;
+				return dialog.ShowDialog(this) == DialogResult.OK ? dialog.FileName : null;
+			}
 		}
 
 		protected virtual void ShowMessage(string message, MessageBoxIcon icon)

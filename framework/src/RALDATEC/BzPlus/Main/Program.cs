@@ -12,6 +12,7 @@ namespace RALDATEC.BzPlus.Main
 		static void Main(string[] args)
 		{
 			Application.EnableVisualStyles();
+			PrinterDevice.Printer.Folder = ConfigurationManager.AppSettings["PrintFolder"];
 			MainForm shell = new MainForm(ConfigurationManager.AppSettings["ServerUrl"], ConfigurationManager.AppSettings["User"]);
 			if (args.Length > 0)
 				shell.Shown += delegate { shell.CreateUnitForm(args[0]); };

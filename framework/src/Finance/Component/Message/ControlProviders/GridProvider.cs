@@ -5,7 +5,7 @@ using C1.Win.C1FlexGrid;
 
 namespace Finance.Component.Message.ControlProviders
 {
-	/// <summary>A grid through its records: the rows below the fixed ones, each a string[] of its cells.</summary>
+	/// <summary>A grid through its records: the rows below the fixed ones, each a string[] of its cells as they show.</summary>
 	class GridProvider : ControlProvider
 	{
 		public override void Clear(object ctl)
@@ -22,7 +22,7 @@ namespace Finance.Component.Message.ControlProviders
 			{
 				records[i] = new string[grid.Cols.Count];
 				for (int c = 0; c < grid.Cols.Count; c++)
-					records[i][c] = Convert.ToString(grid.GetData(grid.Rows.Fixed + i, c));
+					records[i][c] = grid.GetDataDisplay(grid.Rows.Fixed + i, c);
 			}
 			return records;
 		}

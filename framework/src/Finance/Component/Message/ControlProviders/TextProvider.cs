@@ -3,6 +3,8 @@ using System.Xml;
 
 namespace Finance.Component.Message.ControlProviders
 {
+	using Control = System.Windows.Forms.Control;
+
 	/// <summary>Any control through its Text.</summary>
 	class TextProvider : ControlProvider
 	{
