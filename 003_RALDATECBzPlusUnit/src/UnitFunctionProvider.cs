@@ -6,11 +6,8 @@ using BtComLib;
 /// </summary>
 namespace RALDATEC.BzPlus.Unit
 {
-    public class UnitFunctionProvider : BzUnitFunctionProvider
+    public partial class UnitFunctionProvider : BzUnitFunctionProvider
     {
-        public UnitFunctionProvider()
-        {
-        }
         /// <summary>
         /// Maps premium display names to codes "0" through "4"; must stay the inverse of
         /// InsuranceGubunCodeToName.

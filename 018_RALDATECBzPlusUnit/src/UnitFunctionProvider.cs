@@ -5,7 +5,7 @@ using RALDATEC.BzPlus.Comm;
 
 namespace RALDATEC.BzPlus.Unit
 {
-	public class UnitFunctionProvider : RALDATEC.BzPlus.Comm.BzUnitFunctionProvider
+	public partial class UnitFunctionProvider : RALDATEC.BzPlus.Comm.BzUnitFunctionProvider
 	{
 
          

@@ -8,3 +8,8 @@ namespace RALDATEC.BzPlus.Comm.Ctl.Grid.Column { }
 namespace RALDATEC.BzPlus.Comm.Ctl.System { }
 namespace RALDATEC.BzPlus.Comm.Entity { }
 namespace RALDATEC.BzPlus.Comm.Interface { }
+namespace ActiveReports.ExportFilters { }
+namespace BizRule { }
+namespace BtComLib { }
+namespace Finance.Component.Log { }
+namespace RALDATEC.BzPlus.Sql { }

@@ -39,6 +39,13 @@ namespace BankServer
 				{ "100019", RemittanceSms },
 				{ "130201", DepositTransactions },
 				{ "130205", ChequeDepositTransactions },
+				{ "152607", InsurancePayments },
+				{ "152608", InsuranceDetail },
+				{ "152609", InsuranceApprovalDetail },
+				{ "152610", CancelInsurancePayment },
+				{ "900001", Inbox },
+				{ "900002", RejectApproval },
+				{ "900003", ErrorCode },
 			};
 		}
 
@@ -85,8 +92,12 @@ namespace BankServer
 				Action<Hashtable, XmlElement> transaction;
 				if (!transactions.TryGetValue(code.Split('_')[0], out transaction))
 					throw new Refusal("E9999", "처리할 수 없는 거래입니다. (" + code + ")");
+				Hashtable fields = MessageXml.ReadAll(request.DocumentElement);
 				lock (Data)
-					transaction(MessageXml.ReadAll(request.DocumentElement), response);
+				{
+					CheckPassword(fields);
+					transaction(fields, response);
+				}
 			}
 			catch (Refusal refusal)
 			{
@@ -104,8 +115,11 @@ namespace BankServer
 		{
 			foreach (DictionaryEntry value in MessageXml.ReadAll((XmlElement)Data.SelectSingleNode("/bank/session")))
 				MessageXml.Write(response, (string)value.Key, value.Value);
-			MessageXml.Write(response, "사용자", request["사용자"]);
+			User = (string)request["사용자"];
+			MessageXml.Write(response, "사용자", User);
+			MessageXml.Write(response, "사용자명", UserName(User));
 			MessageXml.Write(response, "예금계좌", AccountList());
+			MessageXml.Write(response, "결재선목록", ApprovalLines());
 			MessageXml.Write(response, "금일", DateTime.Today.ToString("yyyy-MM-dd"));
 		}
 

@@ -11,7 +11,7 @@ namespace RALDATEC.BzPlus.Unit
 	/// <summary>
 	/// 기능 Provider 
 	/// </summary>
-	public class UnitFunctionProvider : BzUnitFunctionProvider
+	public partial class UnitFunctionProvider : BzUnitFunctionProvider
 	{
 		public UnitFunctionProvider()
 		{

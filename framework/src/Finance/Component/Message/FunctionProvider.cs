@@ -52,6 +52,12 @@ namespace Finance.Component.Message
 			return amount.ToString("#,##0.##", System.Globalization.CultureInfo.InvariantCulture);
 		}
 
+		/// <summary>The current date and time in the format given: "HHmmss".</summary>
+		public string GetCurrentDateTime(string format)
+		{
+			return DateTime.Now.ToString(format);
+		}
+
 		/// <summary>A yyyyMMdd date with separators: "20261214", "-" gives "2026-12-14"; other text stays.</summary>
 		public string AddCharToDate(string date, string separator)
 		{

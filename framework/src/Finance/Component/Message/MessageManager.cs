@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using C1.Win.C1FlexGrid;
@@ -23,6 +24,7 @@ namespace Finance.Component.Message
 			{ typeof(Control), new TextProvider() },
 			{ typeof(UiLabel), new UiLabelProvider() },
 			{ typeof(C1FlexGrid), new GridProvider() },
+			{ typeof(DateTimePicker), new DateTimePickerProvider() },
 		};
 
 		readonly Hashtable fields = new Hashtable();
@@ -43,15 +45,91 @@ namespace Finance.Component.Message
 			get { return FunctionManager.FunctionProvider; }
 		}
 
+		/// <summary>The unit's own functions that expressions name with '#': "#FunctionCodeList()".</summary>
+		public object UnitFunc { get; set; }
+
 		/// <summary>A field (a string, or records as string[][]); an unset field reads as "".</summary>
 		public object GetValue(string key)
 		{
 			return GetValue(Form, key);
 		}
 
+		/// <summary>A value put through an expression: "DelAllButNumber()|DelSpace()".</summary>
+		public object GetValue(string key, string expression)
+		{
+			return Apply(expression, GetValue(key));
+		}
+
 		public void SetValue(string key, object value)
 		{
 			SetValue(Form, key, value);
+		}
+
+		public void SetValue(string key, object value, string expression)
+		{
+			SetValue(key, Apply(expression, value));
+		}
+
+		/// <summary>
+		/// Runs the value through the expression's functions from left to right ('|' between them). A plain
+		/// "F(args)" is a built-in or unit function that takes the value as its first argument; "##F(args)"
+		/// (built-in) and "#F(args)" (unit) take none and give a new value. Arguments are 'text', numbers
+		/// or message keys (#name).
+		/// </summary>
+		object Apply(string expression, object value)
+		{
+			foreach (string call in expression.Split('|'))
+			{
+				string text = call.Trim();
+				string name = text.TrimStart('#');
+				int open = name.IndexOf('(');
+				List<object> arguments = new List<object>();
+				if (!text.StartsWith("#"))
+					arguments.Add(value);
+				foreach (string argument in name.Substring(open + 1, name.LastIndexOf(')') - open - 1).Split(','))
+				{
+					string a = argument.Trim();
+					if (a.StartsWith("'"))
+						arguments.Add(a.Trim('\''));
+					else if (a.StartsWith("#"))
+						arguments.Add(GetValue(a));
+					else if (a != "")
+						arguments.Add(a);
+				}
+				name = name.Substring(0, open);
+				object target = text.StartsWith("#") && !text.StartsWith("##") ? UnitFunc : BuiltinFunc;
+				MethodInfo method = FindFunction(target, name, arguments.Count);
+				if (method == null && target == BuiltinFunc && UnitFunc != null)
+					method = FindFunction(target = UnitFunc, name, arguments.Count);
+				if (method == null)
+					throw new ArgumentException("No function " + name + " with " + arguments.Count + " arguments");
+				ParameterInfo[] parameters = method.GetParameters();
+				for (int i = 0; i < arguments.Count; i++)
+					if (parameters[i].ParameterType != typeof(object))
+						arguments[i] = Convert.ChangeType(arguments[i] is object[] ? arguments[i] : Convert.ToString(arguments[i]), parameters[i].ParameterType);
+				value = method.Invoke(target, arguments.ToArray());
+			}
+			return value;
+		}
+
+		static MethodInfo FindFunction(object target, string name, int argumentCount)
+		{
+			if (target == null)
+				return null;
+			foreach (MethodInfo method in target.GetType().GetMethods())
+				if (method.Name == name && method.GetParameters().Length == argumentCount)
+					return method;
+			return null;
+		}
+
+		/// <summary>A template item's value after its functions and format.</summary>
+		object Formatted(XctlTemplate.Item item, object value)
+		{
+			if (item.Func != null)
+				value = Apply(item.Func, value);
+			if (item.Format != null)
+				value = string.Format(item.Format, value);
+			return value;
 		}
 
 		object GetValue(Control form, string key)
@@ -87,6 +165,7 @@ namespace Finance.Component.Message
 		/// and added below the grid's rows when the item appends.</summary>
 		void Bind(Control form, XctlTemplate.Item item, object value)
 		{
+			value = Formatted(item, value);
 			object[] records = value as object[];
 			if (records != null && item.Key.StartsWith("^"))
 			{
@@ -119,7 +198,7 @@ namespace Finance.Component.Message
 			XctlTemplate template = XctlTemplate.Load(form.GetType(), reqTemplate);
 			if (template != null)
 				foreach (XctlTemplate.Item item in template.Items)
-					MessageXml.Write(request, item.Field, item.Value ?? GetValue(form, item.Key));
+					MessageXml.Write(request, item.Field, Formatted(item, item.Value ?? GetValue(form, item.Key)));
 			return doc.OuterXml;
 		}
 
@@ -160,7 +239,7 @@ namespace Finance.Component.Message
 				foreach (XctlTemplate.Item item in xctl.Items)
 				{
 					XmlElement element = doc.CreateElement(item.Field);
-					MessageXml.WriteContent(element, item.Value ?? GetValue(form, item.Key));
+					MessageXml.WriteContent(element, Formatted(item, item.Value ?? GetValue(form, item.Key)));
 					string caption = item.Caption;
 					C1FlexGrid grid = item.Key.StartsWith("^") ? FindControl(form, item.Key.Substring(1)) as C1FlexGrid : null;
 					if (caption == null && grid != null)

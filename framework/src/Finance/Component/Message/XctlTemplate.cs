@@ -22,6 +22,10 @@ namespace Finance.Component.Message
 			public string Caption;
 			/// <summary>A fixed value.</summary>
 			public string Value;
+			/// <summary>Functions that the value goes through, as GetValue(key, expression) names them.</summary>
+			public string Func;
+			/// <summary>A composite format the value is put into: "[총 {0} 건]".</summary>
+			public string Format;
 			/// <summary>Records are added below the grid's rows instead of replacing them.</summary>
 			public bool Append;
 			/// <summary>The grid column that a record's first value goes to.</summary>
@@ -70,6 +74,8 @@ namespace Finance.Component.Message
 						Key = Attribute(element, "key"),
 						Caption = Attribute(element, "caption"),
 						Value = Attribute(element, "value"),
+						Func = Attribute(element, "func"),
+						Format = Attribute(element, "format"),
 						Append = element.GetAttribute("append") == "true",
 						Col = element.HasAttribute("col") ? int.Parse(element.GetAttribute("col")) : 0,
 					};

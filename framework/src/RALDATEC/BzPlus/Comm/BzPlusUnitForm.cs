@@ -67,9 +67,9 @@ namespace RALDATEC.BzPlus.Comm
 
 		/// <summary>
 		/// Lays out the skin. Keys: "buttons", a '|' list of Print, Excel, Cal, Refresh and Close for the
-		/// toolbar; "pnClientArea", the unit's panel inside the client area.
+		/// toolbar; "pnClientArea", the unit's panel, which goes into the client area.
 		/// </summary>
-		public void SetSkin(Hashtable skin)
+		public virtual void SetSkin(Hashtable skin)
 		{
 			pnSkinButtons.Controls.Clear();
 			string buttons = skin["buttons"] as string;
@@ -78,7 +78,18 @@ namespace RALDATEC.BzPlus.Comm
 					AddSkinButton(name.Trim());
 			Panel clientArea = skin["pnClientArea"] as Panel;
 			if (clientArea != null)
-				clientArea.BackColor = Color.White;
+				PlaceClientArea(clientArea);
+		}
+
+		/// <summary>The unit's own panel goes into the client area, if its designer left it elsewhere.</summary>
+		protected virtual void PlaceClientArea(Panel clientArea)
+		{
+			clientArea.BackColor = Color.White;
+			if (clientArea.Parent != pnClientAreaBk)
+			{
+				clientArea.Location = new Point(0, 0);
+				pnClientAreaBk.Controls.Add(clientArea);
+			}
 		}
 
 		void AddSkinButton(string name)
@@ -96,6 +107,39 @@ namespace RALDATEC.BzPlus.Comm
 				default: return;
 			}
 			pnSkinButtons.Controls.Add(button);
+		}
+
+		/// <summary>Fills the combo with the names of the user's approval lines (##결재선목록: id, name,
+		/// "1" execute now or "0" submit, approvers); the panel shows only when there are some.</summary>
+		public void SetApproveList(Panel panel, ComboBox combo)
+		{
+			combo.Items.Clear();
+			foreach (string[] line in ApproveLines())
+				combo.Items.Add(line[1]);
+			if (combo.Items.Count == 0)
+				panel.Visible = false;
+		}
+
+		/// <summary>Of the approval line of that name: part 0 its id, part 1 "1" execute now or "0" submit; "" for none.</summary>
+		public string GetApproveLine(string name, int part)
+		{
+			foreach (string[] line in ApproveLines())
+				if (line[1] == name)
+					return part == 0 ? line[0] : line[2];
+			return "";
+		}
+
+		/// <summary>Shows the approvers of the approval line.</summary>
+		public void ShowApproveLineList(string id)
+		{
+			foreach (string[] line in ApproveLines())
+				if (line[0] == id)
+					FxMainForm.DispMessage("결재선 [" + line[1] + "]\n" + (line[3] == "" ? "결재자 없음 (즉시실행)" : line[3].Replace("|", " → ")));
+		}
+
+		string[][] ApproveLines()
+		{
+			return FxMsgMgr.GetValue("##결재선목록") as string[][] ?? new string[0][];
 		}
 
 		/// <summary>Applies the unit's Init template.</summary>
@@ -126,10 +170,11 @@ namespace RALDATEC.BzPlus.Comm
 			Save("");
 		}
 
-		/// <summary>Saves what the Excel template (FxXctlExcelName) names as a spreadsheet; "" asks for the file.</summary>
+		/// <summary>Saves what the Excel template (FxXctlExcelName, else the Print template) names as a
+		/// spreadsheet; "" asks for the file.</summary>
 		public void Save(string path)
 		{
-			SaveXml(FxMsgMgr.TransformToXml(this, FxXctlExcelName), path);
+			SaveXml(FxMsgMgr.TransformToXml(this, string.IsNullOrEmpty(FxXctlExcelName) ? FxXctlPrintName : FxXctlExcelName), path);
 		}
 
 		/// <summary>Prints data XML of TransformToXml as plain pages.</summary>

@@ -23,12 +23,14 @@ namespace RALDATEC.BzPlus.Main
 		{
 			{ "10119901", "FaultyBankInquiryForm", "장애은행조회" },
 			{ "11200201", "bz11200201", "자유입출식 예금 거래내역조회" },
+			{ "120900201", "bz120900201", "통합사회보험료 납부취소" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 
 		readonly string serverUrl;
 		readonly Hashtable vars = new Hashtable();
 		ListView lvUnits;
+		ListView lvInbox;
 		TextBox txtUnitCode;
 
 		/// <param name="serverUrl">The bank's server, ending in '/'.</param>
@@ -38,12 +40,13 @@ namespace RALDATEC.BzPlus.Main
 			this.serverUrl = serverUrl;
 			InitializeComponent();
 			LoadSession(user);
+			LoadInbox();
 		}
 
 		void InitializeComponent()
 		{
 			Text = "BzPlus 기업뱅킹";
-			ClientSize = new Size(520, 420);
+			ClientSize = new Size(520, 620);
 			StartPosition = FormStartPosition.CenterScreen;
 			Label lblCode = new Label { Text = "화면번호", Location = new Point(12, 15), AutoSize = true };
 			txtUnitCode = new TextBox { Name = "txtUnitCode", Location = new Point(80, 12), Width = 160 };
@@ -54,10 +57,10 @@ namespace RALDATEC.BzPlus.Main
 			{
 				Name = "lvUnits",
 				Location = new Point(12, 45),
-				Size = new Size(496, 360),
+				Size = new Size(496, 300),
 				View = View.Details,
 				FullRowSelect = true,
-				Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
+				Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right,
 			};
 			lvUnits.Columns.Add("화면번호", 100);
 			lvUnits.Columns.Add("화면명", 380);
@@ -68,20 +71,32 @@ namespace RALDATEC.BzPlus.Main
 				if (lvUnits.SelectedItems.Count > 0)
 					CreateUnitForm(lvUnits.SelectedItems[0].Text);
 			};
-			Controls.AddRange(new Control[] { lblCode, txtUnitCode, btnOpen, lvUnits });
+			Label lblInbox = new Label { Text = "결재함", Location = new Point(12, 360), AutoSize = true };
+			Button btnInbox = new Button { Name = "btnInbox", Text = "새로고침", Location = new Point(80, 354) };
+			btnInbox.Click += delegate { LoadInbox(); };
+			lvInbox = new ListView
+			{
+				Name = "lvInbox",
+				Location = new Point(12, 385),
+				Size = new Size(496, 220),
+				View = View.Details,
+				FullRowSelect = true,
+				Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
+			};
+			foreach (string column in new[] { "번호", "업무", "요청자", "요청일시", "상태", "구분" })
+				lvInbox.Columns.Add(column, column == "업무" ? 150 : 70);
+			lvInbox.ItemActivate += delegate
+			{
+				if (lvInbox.SelectedItems.Count > 0)
+					OpenApproval((string[])lvInbox.SelectedItems[0].Tag);
+			};
+			Controls.AddRange(new Control[] { lblCode, txtUnitCode, btnOpen, lvUnits, lblInbox, btnInbox, lvInbox });
 		}
 
 		/// <summary>Takes the session values from the server and derives the period dates from its date.</summary>
 		void LoadSession(string user)
 		{
-			XmlDocument doc = new XmlDocument();
-			XmlElement request = doc.CreateElement("request");
-			doc.AppendChild(request);
-			request.SetAttribute("code", "session");
-			MessageXml.Write(request, "사용자", user);
-			XmlDocument answer = new XmlDocument();
-			answer.LoadXml((string)RequestDirect("session.jsp", doc.OuterXml, 15000));
-			foreach (DictionaryEntry value in MessageXml.ReadAll(answer.DocumentElement))
+			foreach (DictionaryEntry value in Ask("session.jsp", "session", "사용자", user))
 				vars[value.Key] = value.Value;
 			DateTime today = DateTime.ParseExact((string)vars["금일"], "yyyy-MM-dd", null);
 			vars["3일전일"] = today.AddDays(-3).ToString("yyyy-MM-dd");
@@ -89,6 +104,59 @@ namespace RALDATEC.BzPlus.Main
 			vars["15일전일"] = today.AddDays(-15).ToString("yyyy-MM-dd");
 			vars["1달전일"] = today.AddMonths(-1).ToString("yyyy-MM-dd");
 			vars["3달전일"] = today.AddMonths(-3).ToString("yyyy-MM-dd");
+		}
+
+		/// <summary>The user's approval inbox (900001): items to approve and the user's own results.</summary>
+		public void LoadInbox()
+		{
+			lvInbox.Items.Clear();
+			foreach (string[] item in (string[][])Ask("trans.jsp", "900001_결재함조회")["결재목록"] ?? new string[0][])
+				lvInbox.Items.Add(new ListViewItem(new[] { item[0], item[2], item[3], item[4], item[5], item[6] }) { Tag = item });
+		}
+
+		/// <summary>
+		/// Opens an inbox item (목록번호, 업무타입, 업무명, 요청자, 요청일시, 상태, 구분, 취소) in its unit's
+		/// approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user, else to look.
+		/// </summary>
+		public void OpenApproval(string[] item)
+		{
+			Hashtable h = new Hashtable();
+			h["SerialNo"] = item[0];
+			h["업무타입"] = item[1];
+			h["SubTitle"] = item[2];
+			h["CurrStatus"] = item[7] == "1" ? "AcceptCancel" : "Accept";
+			h["ViewStatus"] = item[6] == "결재대기" ? "CancelExec" : "View";
+			BzPlusApproveForm dialog = CreateUnitFormFamilly("bz" + item[1] + "Sub", item[1], h, false) as BzPlusApproveForm;
+			if (dialog == null)
+				return;
+			try
+			{
+				dialog.ProcConfirmSetView(h);
+				dialog.ShowDialog(this);
+			}
+			catch (BzPlusException)
+			{
+			}
+			catch (Exception ex)
+			{
+				ErrorMessage(ex);
+			}
+			dialog.Dispose();
+			LoadInbox();
+		}
+
+		/// <summary>The shell's own request: the transaction code and field name, value pairs; the answer's fields.</summary>
+		Hashtable Ask(string requestId, string code, params string[] fields)
+		{
+			XmlDocument doc = new XmlDocument();
+			XmlElement request = doc.CreateElement("request");
+			doc.AppendChild(request);
+			request.SetAttribute("code", code);
+			for (int i = 0; i < fields.Length; i += 2)
+				MessageXml.Write(request, fields[i], fields[i + 1]);
+			XmlDocument answer = new XmlDocument();
+			answer.LoadXml((string)RequestDirect(requestId, doc.OuterXml, 15000));
+			return MessageXml.ReadAll(answer.DocumentElement);
 		}
 
 		public Hashtable GetFxMainVars()
@@ -134,15 +202,11 @@ namespace RALDATEC.BzPlus.Main
 			{
 				unit.FxMainForm = this;
 				unit.FxMsgMgr = new MessageManager(vars);
-			}
-			// A shown unit is shown first, so that its controls exist when it fills them.
-			if (show)
-				form.Show();
-			if (unit != null)
-			{
 				unit.FormInitialize();
 				unit.InitData(param ?? new Hashtable());
 			}
+			if (show)
+				form.Show();
 			return form;
 		}
 

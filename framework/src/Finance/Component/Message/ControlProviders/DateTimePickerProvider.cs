@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace Finance.Component.Message.ControlProviders
+{
+	/// <summary>A date picker through its date, as text in its custom format (yyyy-MM-dd unless it names one).</summary>
+	class DateTimePickerProvider : ControlProvider
+	{
+		public override void Clear(object ctl)
+		{
+			((DateTimePicker)ctl).Value = DateTime.Today;
+		}
+
+		public override object GetValue(object ctl)
+		{
+			DateTimePicker picker = (DateTimePicker)ctl;
+			return picker.Value.ToString(string.IsNullOrEmpty(picker.CustomFormat) ? "yyyy-MM-dd" : picker.CustomFormat);
+		}
+
+		public override void SetValue(object ctl, object value)
+		{
+			((DateTimePicker)ctl).Text = Convert.ToString(value);
+		}
+
+		public override void GetXmlData(object ctl, XmlElement xNode)
+		{
+			xNode.InnerText = (string)GetValue(ctl);
+		}
+
+		public override void SetXmlData(object ctl, XmlElement xNode)
+		{
+			SetValue(ctl, xNode.InnerText);
+		}
+	}
+}
