@@ -13,7 +13,7 @@ namespace RALDATEC.BzPlus.Comm
 	/// "View" only to look). Its buttons call ProcCommonExec(title, submit) with "17" run or approve, "07"
 	/// approve a cancellation, "02" submit; [반려] rejects the item.
 	/// </summary>
-	public class BzPlusApproveForm : BzPlusUnitFormPopUp
+	public partial class BzPlusApproveForm : BzPlusUnitFormPopUp
 	{
 		/// <summary>The inputs a dialog starts from; SetConfirmInputVisible takes away or adds.</summary>
 		const EnumConfirmInputs StartInputs = EnumConfirmInputs.Account | EnumConfirmInputs.confirm | EnumConfirmInputs.ConfirmPassWord

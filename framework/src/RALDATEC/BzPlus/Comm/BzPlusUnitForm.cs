@@ -11,7 +11,7 @@ namespace RALDATEC.BzPlus.Comm
 	/// unit's designer fills, and the unit's message (FxMsgMgr) and main program (FxMainForm).
 	/// The main program creates a unit, hands it both, calls FormInitialize, then InitData.
 	/// </summary>
-	public class BzPlusUnitForm : Form
+	public partial class BzPlusUnitForm : Form
 	{
 		/// <summary>How long Exec waits for the server, in milliseconds.</summary>
 		const int ExecTimeout = 30000;

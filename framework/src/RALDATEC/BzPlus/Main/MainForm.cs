@@ -16,7 +16,7 @@ namespace RALDATEC.BzPlus.Main
 	/// The main program (every unit's FxMainForm): lists the units, opens one by its code, holds the
 	/// session that the bank's server hands over at the start, and carries the units' requests to it.
 	/// </summary>
-	public class MainForm : Form, IBzPlusMainForm
+	public partial class MainForm : Form, IBzPlusMainForm
 	{
 		/// <summary>The units of this program: code, class, title.</summary>
 		static readonly string[,] Units =
