@@ -24,6 +24,62 @@ namespace BankServer
 			return list.ToArray();
 		}
 
+		/// <summary>##이체계좌: the accounts money may be drawn from: [0] number, [1] name, [2] bank.</summary>
+		string[][] TransferAccounts()
+		{
+			List<string[]> list = new List<string[]>();
+			foreach (XmlElement a in Data.SelectNodes("/bank/accounts/account[@transfer='1']"))
+				list.Add(new string[] { a.GetAttribute("no"), a.GetAttribute("name"), a.GetAttribute("bank") });
+			return list.ToArray();
+		}
+
+		/// <summary>The current balance of an account.</summary>
+		decimal Balance(XmlElement account)
+		{
+			List<Transaction> all = Transactions(account);
+			return all.Count > 0 ? all[all.Count - 1].Balance : Amount(account, "opening");
+		}
+
+		/// <summary>Draws money from an account: a new transaction of today.</summary>
+		void Withdraw(XmlElement account, decimal amount, string memo, string content)
+		{
+			if (amount > Balance(account) - Amount(account, "restricted"))
+				throw new Refusal("E1011", "출금계좌의 잔액이 부족합니다.");
+			AddTransaction(account, 0, amount, memo, content);
+		}
+
+		/// <summary>Puts money into an account: a new transaction of today.</summary>
+		void AddTransaction(XmlElement account, decimal deposit, decimal withdrawal, string memo, string content)
+		{
+			XmlElement tx = (XmlElement)account.AppendChild(Data.CreateElement("tx"));
+			tx.SetAttribute("days", "0");
+			tx.SetAttribute("time", DateTime.Now.ToString("HH:mm:ss"));
+			tx.SetAttribute("memo", memo);
+			tx.SetAttribute("in", deposit.ToString(CultureInfo.InvariantCulture));
+			tx.SetAttribute("out", withdrawal.ToString(CultureInfo.InvariantCulture));
+			tx.SetAttribute("content", content);
+			tx.SetAttribute("branch", "인터넷");
+			tx.SetAttribute("posted", "0");
+		}
+
+		/// <summary>
+		/// 900004: checks a withdrawal account (#출금계좌번호) and its password (#출금계좌비밀번호);
+		/// answers #통장잔액 and #지불가능액 (the balance less what is restricted).
+		/// </summary>
+		void OutAccountCheck(Hashtable request, XmlElement response)
+		{
+			Hashtable byNumber = new Hashtable();
+			byNumber["계좌번호"] = request["출금계좌번호"];
+			XmlElement account = Account(byNumber);
+			if (account.GetAttribute("transfer") != "1")
+				throw new Refusal("E1012", "출금할 수 없는 계좌입니다.");
+			if (account.GetAttribute("password") != Convert.ToString(request["출금계좌비밀번호"]))
+				throw new Refusal("E1013", "출금계좌 비밀번호가 일치하지 않습니다.");
+			decimal balance = Balance(account);
+			MessageXml.Write(response, "통장잔액", balance.ToString(CultureInfo.InvariantCulture));
+			MessageXml.Write(response, "지불가능액", (balance - Amount(account, "restricted")).ToString(CultureInfo.InvariantCulture));
+		}
+
 		XmlElement Account(Hashtable request)
 		{
 			string number = Convert.ToString(request["계좌번호"]).Replace("-", "").Trim();
@@ -121,7 +177,7 @@ namespace BankServer
 			MessageXml.Write(response, "연속출력거래시작번호", more ? (start + PageSize).ToString() : "");
 			MessageXml.Write(response, "연속출력SUB거래시작번호", "");
 
-			decimal balance = all.Count > 0 ? all[all.Count - 1].Balance : Amount(account, "opening");
+			decimal balance = Balance(account);
 			MessageXml.Write(response, "은행명", account.GetAttribute("bank"));
 			MessageXml.Write(response, "상품부기명", account.GetAttribute("name"));
 			MessageXml.Write(response, "현재잔액", balance.ToString(CultureInfo.InvariantCulture));

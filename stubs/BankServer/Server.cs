@@ -46,6 +46,7 @@ namespace BankServer
 				{ "900001", Inbox },
 				{ "900002", RejectApproval },
 				{ "900003", ErrorCode },
+				{ "900004", OutAccountCheck },
 			};
 		}
 
@@ -119,6 +120,7 @@ namespace BankServer
 			MessageXml.Write(response, "사용자", User);
 			MessageXml.Write(response, "사용자명", UserName(User));
 			MessageXml.Write(response, "예금계좌", AccountList());
+			MessageXml.Write(response, "이체계좌", TransferAccounts());
 			MessageXml.Write(response, "결재선목록", ApprovalLines());
 			MessageXml.Write(response, "금일", DateTime.Today.ToString("yyyy-MM-dd"));
 		}
