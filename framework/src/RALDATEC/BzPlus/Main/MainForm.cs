@@ -27,6 +27,15 @@ namespace RALDATEC.BzPlus.Main
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 
+		/// <summary>A unit's title from the list, or its code when it is not listed.</summary>
+		public static string TitleOf(string code)
+		{
+			for (int i = 0; i < Units.GetLength(0); i++)
+				if (Units[i, 0] == code)
+					return Units[i, 2];
+			return code;
+		}
+
 		readonly string serverUrl;
 		readonly Hashtable vars = new Hashtable();
 		ListView lvUnits;
