@@ -18,8 +18,6 @@ namespace RALDATEC.BzPlus.Unit
 {
 	public partial class FundRedemptionForm : BzPlusUnitForm
 	{
-		private string FundName;
-
 		/// <summary>
 		/// 화면을 처음 실행할때 넘어온 argument를 사용하여, 초기화 작업을 정의한다.
 		/// </summary>

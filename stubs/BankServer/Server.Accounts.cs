@@ -63,19 +63,20 @@ namespace BankServer
 		}
 
 		/// <summary>
-		/// 900004: checks a withdrawal account (#출금계좌번호) and its password (#출금계좌비밀번호);
-		/// answers #통장잔액 and #지불가능액 (the balance less what is restricted).
+		/// 900004: checks a withdrawal account (#출금계좌번호: a deposit account or a fund holding) and,
+		/// when one is given, its password (#출금계좌비밀번호); answers #통장잔액 and #지불가능액 (the
+		/// balance less what is restricted).
 		/// </summary>
 		void OutAccountCheck(Hashtable request, XmlElement response)
 		{
-			Hashtable byNumber = new Hashtable();
-			byNumber["계좌번호"] = request["출금계좌번호"];
-			XmlElement account = Account(byNumber);
-			if (account.GetAttribute("transfer") != "1")
-				throw new Refusal("E1012", "출금할 수 없는 계좌입니다.");
-			if (account.GetAttribute("password") != Convert.ToString(request["출금계좌비밀번호"]))
+			string number = Convert.ToString(request["출금계좌번호"]).Replace("-", "").Trim();
+			XmlElement account = (XmlElement)Data.SelectSingleNode("/bank/accounts/account[@no='" + number + "'] | /bank/funds/holding[@no='" + number + "' and @status='active']");
+			if (account == null || account.GetAttribute("transfer") != "1")
+				throw new Refusal("E1012", "출금할 수 없는 계좌입니다. (" + number + ")");
+			string password = Convert.ToString(request["출금계좌비밀번호"]);
+			if (password != "" && account.GetAttribute("password") != password)
 				throw new Refusal("E1013", "출금계좌 비밀번호가 일치하지 않습니다.");
-			decimal balance = Balance(account);
+			decimal balance = account.Name == "holding" ? Evaluation(account) : Balance(account);
 			MessageXml.Write(response, "통장잔액", balance.ToString(CultureInfo.InvariantCulture));
 			MessageXml.Write(response, "지불가능액", (balance - Amount(account, "restricted")).ToString(CultureInfo.InvariantCulture));
 		}

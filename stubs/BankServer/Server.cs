@@ -47,6 +47,15 @@ namespace BankServer
 				{ "900002", RejectApproval },
 				{ "900003", ErrorCode },
 				{ "900004", OutAccountCheck },
+				{ "900005", ApprovalDetail },
+				{ "130601", FundHoldings },
+				{ "130204", FundHoldingDetail },
+				{ "130641", FundProducts },
+				{ "130643", FundPrices },
+				{ "130632", RedemptionInquiry },
+				{ "130672", TerminationInquiry },
+				{ "130650", FundService },
+				{ "200002", NextBusinessDay },
 			};
 		}
 

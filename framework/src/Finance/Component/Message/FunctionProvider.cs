@@ -27,6 +27,12 @@ namespace Finance.Component.Message
 			return digits.ToString();
 		}
 
+		/// <summary>Whether the text is digits only (and not empty).</summary>
+		public bool IsNumericOnly(string data)
+		{
+			return !string.IsNullOrEmpty(data) && DelAllButNumber(data) == data;
+		}
+
 		/// <summary>Removes every occurrence of cut.</summary>
 		public string DelString(string data, string cut)
 		{

@@ -11,6 +11,8 @@ namespace RALDATEC.BzPlus.Comm
 		/// <summary>Shows a notice to the user.</summary>
 		void DispMessage(string message);
 
+		void DispMessage(Exception ex);
+
 		/// <summary>Shows an error to the user.</summary>
 		void ErrorMessage(Exception ex);
 

@@ -24,6 +24,7 @@ namespace RALDATEC.BzPlus.Main
 			{ "10119901", "FaultyBankInquiryForm", "장애은행조회" },
 			{ "11200201", "bz11200201", "자유입출식 예금 거래내역조회" },
 			{ "120900201", "bz120900201", "통합사회보험료 납부취소" },
+			{ "13800101", "FundRedemptionForm", "투자신탁조회" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 
@@ -250,6 +251,11 @@ namespace RALDATEC.BzPlus.Main
 		public void DispMessage(string message)
 		{
 			ShowMessage(message, MessageBoxIcon.Information);
+		}
+
+		public void DispMessage(Exception ex)
+		{
+			ShowMessage(ex.Message, MessageBoxIcon.Information);
 		}
 
 		public void ErrorMessage(Exception ex)
