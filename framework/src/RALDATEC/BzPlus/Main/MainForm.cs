@@ -179,18 +179,19 @@ namespace RALDATEC.BzPlus.Main
 			return CreateUnitForm(code, null, true);
 		}
 
-		/// <summary>Opens a unit by its code: a unit of the list, or the class "bz" + code.</summary>
+		/// <summary>Opens a unit by its code: the form whose designer Name is "bz" + code.</summary>
 		public object CreateUnitForm(string code, Hashtable param, bool show)
 		{
-			string className = "bz" + code;
-			for (int i = 0; i < Units.GetLength(0); i++)
-				if (Units[i, 0] == code)
-					className = Units[i, 1];
-			return CreateUnitFormFamilly(className, code, param, show);
+			return CreateUnitFormFamilly("bz" + code, code, param, show);
 		}
 
+		/// <summary>Creates a unit's form by its class name, or by its designer Name "bz" + code for a listed
+		/// unit whose class is named otherwise.</summary>
 		public object CreateUnitFormFamilly(string className, string code, Hashtable param, bool show)
 		{
+			for (int i = 0; i < Units.GetLength(0); i++)
+				if ("bz" + Units[i, 0] == className)
+					className = Units[i, 1];
 			// The remittance screen that opens the SMS notice is not part of this program: opened from
 			// here, the notice tells of the customer's latest remittance that the session holds.
 			if (param == null && className == "RemittanceSmsNoticeForm")
