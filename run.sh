@@ -10,4 +10,4 @@ mono stubs/BankServer/bin/BankServer.exe "$PORT" &
 SERVER=$!
 trap 'kill $SERVER' EXIT
 sleep 1
-MONO_IOMAP=all mono bin/BzPlus.exe "$@"
+PATH="$PWD/stubs/Browser:$PATH" MONO_IOMAP=all mono bin/BzPlus.exe "$@"

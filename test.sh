@@ -2,6 +2,8 @@
 # Builds everything and runs the tests under Mono, inside a virtual display.
 set -e
 cd "$(dirname "$0")"
+# the outside programs that the screens start are stand-ins (README.md)
+export PATH="$PWD/stubs/Browser:$PATH"
 dotnet build tests/Tests.csproj -nologo -v q
 PACKAGES=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 export MONO_IOMAP=all

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using C1.Win.C1FlexGrid;
@@ -186,7 +187,8 @@ namespace BzPlus.Tests
 			{
 				FundRedemptionForm form = bank.Open<FundRedemptionForm>("13800101");
 				Bank.Find<Button>(form, "btn_FundCommoditySearch_New").PerformClick();
-				Assert.Contains("13800201", bank.Shell.Messages[0]);
+				Assert.Contains(Application.OpenForms.Cast<Form>(), opened => opened is FundAccountSetupForm && opened.Visible);
+				Assert.Empty(bank.Shell.Messages);
 			}
 		}
 	}

@@ -544,6 +544,7 @@ namespace RALDATEC.BzPlus.Unit
 			this.cboFundType.Name = "cboFundType";
 			this.cboFundType.Size = new System.Drawing.Size(118, 20);
 			this.cboFundType.TabIndex = 385;
+			this.cboFundType.SelectedIndexChanged += new System.EventHandler(this.cboFundType_SelectedIndexChanged);
 			// 
 			// cboTop20
 			// 

@@ -398,7 +398,7 @@ namespace RALDATEC.BzPlus.Unit
         /// <param name="e"></param>
         private void lblMainPoints_MouseHover(object sender, System.EventArgs e)
         {
-            ((Label)sender).Cursor = System.Windows.Forms.Cursors.Hand;
+            ((Control)sender).Cursor = System.Windows.Forms.Cursors.Hand;
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace RALDATEC.BzPlus.Unit
         /// <param name="e"></param>
         private void lblMainPoints_MouseLeave(object sender, System.EventArgs e)
         {
-            ((Label)sender).Cursor = System.Windows.Forms.Cursors.Default;
+            ((Control)sender).Cursor = System.Windows.Forms.Cursors.Default;
         }
 
         /// <summary>

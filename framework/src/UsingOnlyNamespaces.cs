@@ -9,6 +9,7 @@ namespace BzPlus.MultilogCommLib.Service { }
 namespace BzPlus.Receipt.receiptData { }
 namespace BzPlus.Receipt.receiptData.List { }
 namespace BzPlusComm { }
+namespace BzPlusCommon { }
 namespace DataDynamics.ActiveReports.Document { }
 namespace Finance.AppException { }
 namespace Finance.Base { }
@@ -22,8 +23,10 @@ namespace Finance.Base.Task.Impl.Dac { }
 namespace Finance.Component.Control { }
 namespace Finance.Component.Control.C1 { }
 namespace Finance.Component.Control.UI { }
+namespace Finance.Component.Data { }
 namespace Finance.Component.Enum { }
 namespace Finance.Component.Forms { }
+namespace Finance.Component.Function { }
 namespace Finance.Component.Help { }
 namespace Finance.Component.Html { }
 namespace Finance.Component.Log { }
@@ -33,6 +36,7 @@ namespace Finance.DataControl { }
 namespace Finance.Func { }
 namespace Finance.XComm.XFIComIF.FC02800 { }
 namespace Finance.XComm.XFIComIF.FC03400 { }
+namespace RALDATEC.App { }
 namespace RALDATEC.BtComLib { }
 namespace RALDATEC.BzPlus.AxProxy { }
 namespace RALDATEC.BzPlus.Comm.Ctl.Grid.Column { }
@@ -44,5 +48,6 @@ namespace RALDATEC.BzPlus.Common { }
 namespace RALDATEC.BzPlus.Sql { }
 namespace RALDATEC.COM.Win { }
 namespace RALDATEC.SCREENDATA { }
+namespace RALDATEC.UI { }
 namespace SHBN11001 { }
 namespace SHBdbCommon { }

@@ -1,6 +1,6 @@
 // Stand-in for the bank's server: fund holdings and products (130601 holdings, 130204 holding detail,
-// 130641 products, 130643 base prices, 130632 redemption and 130672 termination inquiries, 130650
-// deposit / redemption / termination, 200002 next business day).
+// 130641 products (for 투자신탁신규 see Server.FundAccounts.cs), 130643 base prices, 130632 redemption
+// and 130672 termination inquiries, 130650 deposit / redemption / termination, 200002 next business day).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -82,29 +82,31 @@ namespace BankServer
 				MessageXml.Write(response, fields[i, 0], fields[i, 1]);
 		}
 
-		/// <summary>130641: the products (#업무구분 "8": those whose name holds #상품명) as 상품코드리스트 (name, code).</summary>
+		/// <summary>130641: the products that FundMatches the search, as 상품코드리스트 (name, code) and as
+		/// 투자신탁신규 takes them (FundSearchAnswer).</summary>
 		void FundProducts(Hashtable request, XmlElement response)
 		{
-			string name = Convert.ToString(request["상품명"]).Trim();
-			List<string[]> list = new List<string[]>();
+			List<XmlElement> found = new List<XmlElement>();
 			foreach (XmlElement p in Data.SelectNodes("/bank/funds/product"))
-				if (Convert.ToString(request["업무구분"]) != "8" || p.GetAttribute("name").Contains(name))
-					list.Add(new[] { p.GetAttribute("name"), p.GetAttribute("code") });
-			if (list.Count == 0)
+				if (FundMatches(p, request))
+					found.Add(p);
+			if (found.Count == 0)
 				throw new Refusal("E1302", "조건에 맞는 펀드 상품이 없습니다.");
-			MessageXml.Write(response, "상품코드리스트", list.ToArray());
+			MessageXml.Write(response, "상품코드리스트", found.ConvertAll(p => new[] { p.GetAttribute("name"), p.GetAttribute("code") }).ToArray());
+			FundSearchAnswer(request, response, found);
 		}
 
 		/// <summary>
-		/// 130643: a fund's base prices. The product is the holding's (#조회할계좌번호) or the one named
-		/// #상품명선택; 투자상품조회내역 is its summary (name, price date, price,
+		/// 130643: a fund's base prices. The product is the holding's (#조회할계좌번호), the one named
+		/// #상품명선택 or the one of #상품코드; 투자상품조회내역 is its summary (name, price date, price,
 		/// 1, 3 and 6 month returns), 기준가목록 its prices from 조회시작일자 to 조회종료일자.
 		/// </summary>
 		void FundPrices(Hashtable request, XmlElement response)
 		{
 			XmlElement product = request.ContainsKey("조회할계좌번호")
 				? Product(Holding((string)request["조회할계좌번호"]).GetAttribute("product"))
-				: (XmlElement)Data.SelectSingleNode("/bank/funds/product[@name='" + request["상품명선택"] + "']");
+				: request.ContainsKey("상품명선택") ? (XmlElement)Data.SelectSingleNode("/bank/funds/product[@name='" + request["상품명선택"] + "']")
+				: Product(Convert.ToString(request["상품코드"]));
 			if (product == null)
 				throw new Refusal("E1303", "상품을 선택하십시오.");
 			decimal today = Price(product, 0);
@@ -205,6 +207,15 @@ namespace BankServer
 			MessageXml.Write(response, "익영업일", day.ToString("yyyy-MM-dd"));
 		}
 
+		/// <summary>The deposit account that pays, once its password is checked.</summary>
+		XmlElement PayingAccount(object number, object password)
+		{
+			XmlElement account = Account(new Hashtable { { "계좌번호", number } });
+			if (account.GetAttribute("password") != Convert.ToString(password))
+				throw new Refusal("E1013", "출금계좌 비밀번호가 일치하지 않습니다.");
+			return account;
+		}
+
 		/// <summary>130650: a fund service (#서비스명 입금, 환매 or 해지), now or through approval.</summary>
 		void FundService(Hashtable request, XmlElement response)
 		{
@@ -214,10 +225,7 @@ namespace BankServer
 				if (service == "입금")
 				{
 					XmlElement h = Holding(Convert.ToString(f["입금계좌번호"]));
-					Hashtable from = new Hashtable { { "계좌번호", f["지급계좌번호"] } };
-					XmlElement account = Account(from);
-					if (account.GetAttribute("password") != Convert.ToString(f["출금계좌비밀번호"]))
-						throw new Refusal("E1013", "출금계좌 비밀번호가 일치하지 않습니다.");
+					XmlElement account = PayingAccount(f["지급계좌번호"], f["출금계좌비밀번호"]);
 					decimal amount = decimal.Parse(Convert.ToString(f["입금금액"]).Replace(",", ""), CultureInfo.InvariantCulture);
 					Withdraw(account, amount, "펀드입금", h.GetAttribute("no"));
 					decimal units = Math.Floor(amount * 1000 / Price(Product(h.GetAttribute("product")), 0));

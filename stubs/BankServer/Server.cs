@@ -56,6 +56,12 @@ namespace BankServer
 				{ "130672", TerminationInquiry },
 				{ "130650", FundService },
 				{ "200002", NextBusinessDay },
+				{ "130642", FundDetail },
+				{ "130644", FundTop20 },
+				{ "130645", InvestorProfile },
+				{ "130647", SeniorCoolingOff },
+				{ "130653", FundAccountOpen },
+				{ "200001", TransferDayCheck },
 			};
 		}
 
@@ -107,6 +113,7 @@ namespace BankServer
 				{
 					CheckPassword(fields);
 					transaction(fields, response);
+					MessageXml.Write(response, "COM_SVC_CODE", code.Split('_')[0]);
 				}
 			}
 			catch (Refusal refusal)

@@ -1,12 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RALDATEC.ValsaFen.Comm;
-using RALDATEC.ValsaFen.Plugin;
-using BtComXln = BtCom.BtComXln;
 
-namespace RALDATEC.ValsaFen.Unit {
-  public partial class FundAccountSetupForm : RALDATEC.ValsaFen.Comm.ValsaFenUnitForm {
+namespace RALDATEC.BzPlus.Unit {
+  public partial class FundAccountSetupForm : RALDATEC.BzPlus.Comm.BzPlusUnitForm {
     /// <summary>
     /// Finishes designer setup; the ResumeLayout and EndInit calls close the batched
     /// initialization.

@@ -25,6 +25,7 @@ namespace RALDATEC.BzPlus.Main
 			{ "11200201", "bz11200201", "자유입출식 예금 거래내역조회" },
 			{ "120900201", "bz120900201", "통합사회보험료 납부취소" },
 			{ "13800101", "FundRedemptionForm", "투자신탁조회" },
+			{ "13800201", "FundAccountSetupForm", "투자신탁신규" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 

@@ -27,11 +27,13 @@ namespace Finance.Component.Message.ControlProviders
 			return records;
 		}
 
-		/// <summary>Replaces the rows with the records (object[] of string[]); cells past the last column are dropped.</summary>
+		/// <summary>Replaces the rows with the records (object[] of string[]), dropping what the old rows held (images,
+		/// check boxes); cells past the last column are dropped.</summary>
 		public override void SetValue(object ctl, object value)
 		{
 			C1FlexGrid grid = (C1FlexGrid)ctl;
 			object[] records = value as object[] ?? new object[0];
+			grid.Rows.Count = grid.Rows.Fixed;
 			grid.Rows.Count = grid.Rows.Fixed + records.Length;
 			for (int i = 0; i < records.Length; i++)
 			{
