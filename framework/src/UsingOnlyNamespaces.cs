@@ -1,5 +1,6 @@
 // Namespaces that the parts name only in using lines: nothing in them is used, so they stay empty.
 namespace DataDynamics.ActiveReports.Document { }
+namespace DataDynamics.ActiveReports.Export.Text { }
 namespace Finance.Component.Forms { }
 namespace RALDATEC.BtComLib { }
 namespace RALDATEC.COM.Win { }

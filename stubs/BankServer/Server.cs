@@ -39,6 +39,8 @@ namespace BankServer
 				{ "100019", RemittanceSms },
 				{ "130201", DepositTransactions },
 				{ "130205", ChequeDepositTransactions },
+				{ "150406", ApprovalDetail },
+				{ "150407", PayNationalTax },
 				{ "152607", InsurancePayments },
 				{ "152608", InsuranceDetail },
 				{ "152609", InsuranceApprovalDetail },

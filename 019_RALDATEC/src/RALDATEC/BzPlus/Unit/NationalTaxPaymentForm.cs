@@ -2095,7 +2095,7 @@ namespace RALDATEC.BzPlus.Unit
 					string strXmlData = this.FxMsgMgr.TransformToXml(this, "Xctl.Print_국세입력납부.xml");
 
 					//2. Active Report 오픈
-					RALDATEC.BzPlus.Unit.Report.국세입력납부 rpt = new RALDATEC.BzPlus.Unit.Report.국세입력납부();
+					RALDATEC.ValsaFen.Unit.Report.국세입력납부 rpt = new RALDATEC.ValsaFen.Unit.Report.국세입력납부();
 					// The report's DataSource must be an XMLDataSource, or this cast throws and is
 					// reported through ErrorMessage.
 					DataDynamics.ActiveReports.DataSources.XMLDataSource ds = (DataDynamics.ActiveReports.DataSources.XMLDataSource)rpt.DataSource;
@@ -2113,7 +2113,7 @@ namespace RALDATEC.BzPlus.Unit
 					string strXmlData = this.FxMsgMgr.TransformToXml(this, "Xctl.Print_국세입력납부상세등록.xml");
 
 					//2. Active Report 오픈
-					RALDATEC.BzPlus.Unit.Report.국세입력납부상세등록 rpt = new RALDATEC.BzPlus.Unit.Report.국세입력납부상세등록();
+					RALDATEC.ValsaFen.Unit.Report.국세입력납부상세등록 rpt = new RALDATEC.ValsaFen.Unit.Report.국세입력납부상세등록();
 					DataDynamics.ActiveReports.DataSources.XMLDataSource ds = (DataDynamics.ActiveReports.DataSources.XMLDataSource)rpt.DataSource;
 					ds.LoadXML(strXmlData);
 					

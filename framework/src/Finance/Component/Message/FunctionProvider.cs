@@ -66,5 +66,34 @@ namespace Finance.Component.Message
 				return date;
 			return date.Substring(0, 4) + separator + date.Substring(4, 2) + separator + date.Substring(6, 2);
 		}
+
+		/// <summary>An amount without its thousands separators: "1,250" gives "1250".</summary>
+		public string DelCommaToMoney(string money)
+		{
+			return (money ?? "").Replace(",", "").Trim();
+		}
+
+		/// <summary>An amount with thousands separators, "" staying "": "1250" gives "1,250".</summary>
+		public string AddCommaToMoney(string money)
+		{
+			return (money ?? "").Trim() == "" ? "" : AddCommaToMoneyZero(money);
+		}
+
+		/// <summary>The index-th value of each record (string[][]): a code table's names for a list box.</summary>
+		public string[] GetSingleArray(object records, int index)
+		{
+			string[][] list = records as string[][] ?? new string[0][];
+			return Array.ConvertAll(list, record => record[index]);
+		}
+
+		/// <summary>Looks data up in a code table (string[][]): the resultIndex-th value of the first record
+		/// whose findIndex-th value is data; "" when there is none.</summary>
+		public string GetFindDataFromArray(string data, object records, int findIndex, int resultIndex)
+		{
+			foreach (string[] record in records as string[][] ?? new string[0][])
+				if (record[findIndex] == data)
+					return record[resultIndex];
+			return "";
+		}
 	}
 }

@@ -25,6 +25,7 @@ namespace Finance.Component.Message
 			{ typeof(UiLabel), new UiLabelProvider() },
 			{ typeof(C1FlexGrid), new GridProvider() },
 			{ typeof(DateTimePicker), new DateTimePickerProvider() },
+			{ typeof(ComboBox), new ComboBoxProvider() },
 		};
 
 		readonly Hashtable fields = new Hashtable();
@@ -54,10 +55,11 @@ namespace Finance.Component.Message
 			return GetValue(Form, key);
 		}
 
-		/// <summary>A value put through an expression: "DelAllButNumber()|DelSpace()".</summary>
+		/// <summary>A value put through an expression: "DelAllButNumber()|DelSpace()"; text that is no
+		/// message key ('#', '^') is the value itself: GetValue("1", "GetFindDataFromArray(#결정구분코드, 0, 1)").</summary>
 		public object GetValue(string key, string expression)
 		{
-			return Apply(expression, GetValue(key));
+			return Apply(expression, key.StartsWith("#") || key.StartsWith("^") ? GetValue(key) : key);
 		}
 
 		public void SetValue(string key, object value)
@@ -256,6 +258,14 @@ namespace Finance.Component.Message
 			return doc.OuterXml;
 		}
 
+		/// <summary>A template's text as it ships for the form: a code table in the XML of TransformToXml,
+		/// which TransformFromXml reads into the message.</summary>
+		public string GetString(Control form, string template)
+		{
+			using (System.IO.Stream stream = XctlTemplate.Open(form.GetType(), template))
+				return new System.IO.StreamReader(stream).ReadToEnd();
+		}
+
 		/// <summary>Reads XML of TransformToXml into the form through the template.</summary>
 		public void TransformFromXml(string xml, Control form, string template)
 		{
@@ -271,8 +281,8 @@ namespace Finance.Component.Message
 				}
 		}
 
-		/// <summary>Applies an Init template: fixed values, a grid's captions, or its columns (which
-		/// define the grid anew, without rows).</summary>
+		/// <summary>Applies an Init template: fixed values, values from a message key (from), a grid's
+		/// captions, or its columns (which define the grid anew, without rows).</summary>
 		public void ApplyInit(Control form, string initTemplate)
 		{
 			XctlTemplate template = XctlTemplate.Load(form.GetType(), initTemplate);
@@ -304,6 +314,8 @@ namespace Finance.Component.Message
 				}
 				if (item.Value != null)
 					ProviderFor(control).SetValue(control, item.Value);
+				if (item.From != null)
+					ProviderFor(control).SetValue(control, Formatted(item, GetValue(form, item.From)));
 			}
 		}
 

@@ -22,6 +22,8 @@ namespace Finance.Component.Message
 			public string Caption;
 			/// <summary>A fixed value.</summary>
 			public string Value;
+			/// <summary>An Init template's message key whose value fills the control: "##이체계좌".</summary>
+			public string From;
 			/// <summary>Functions that the value goes through, as GetValue(key, expression) names them.</summary>
 			public string Func;
 			/// <summary>A composite format the value is put into: "[총 {0} 건]".</summary>
@@ -46,20 +48,7 @@ namespace Finance.Component.Message
 		/// <summary>The template of that name for the form's class, or null when there is none.</summary>
 		public static XctlTemplate Load(Type formType, string name)
 		{
-			if (string.IsNullOrEmpty(name))
-				return null;
-			for (Type type = formType; type != null; type = type.BaseType)
-			{
-				XctlTemplate found = LoadResource(type.Assembly, "Xctl/" + type.Name + "/" + name);
-				if (found != null)
-					return found;
-			}
-			return LoadResource(formType.Assembly, "Xctl/" + name);
-		}
-
-		static XctlTemplate LoadResource(System.Reflection.Assembly assembly, string resource)
-		{
-			using (Stream stream = assembly.GetManifestResourceStream(resource))
+			using (Stream stream = Open(formType, name))
 			{
 				if (stream == null)
 					return null;
@@ -74,6 +63,7 @@ namespace Finance.Component.Message
 						Key = Attribute(element, "key"),
 						Caption = Attribute(element, "caption"),
 						Value = Attribute(element, "value"),
+						From = Attribute(element, "from"),
 						Func = Attribute(element, "func"),
 						Format = Attribute(element, "format"),
 						Append = element.GetAttribute("append") == "true",
@@ -98,6 +88,20 @@ namespace Finance.Component.Message
 				}
 				return template;
 			}
+		}
+
+		/// <summary>The resource of the template of that name for the form's class, or null when there is none.</summary>
+		public static Stream Open(Type formType, string name)
+		{
+			if (string.IsNullOrEmpty(name))
+				return null;
+			for (Type type = formType; type != null; type = type.BaseType)
+			{
+				Stream found = type.Assembly.GetManifestResourceStream("Xctl/" + type.Name + "/" + name);
+				if (found != null)
+					return found;
+			}
+			return formType.Assembly.GetManifestResourceStream("Xctl/" + name);
 		}
 
 		static string Attribute(XmlElement element, string name)

@@ -12,5 +12,15 @@ namespace RALDATEC.BzPlus.Comm
 			FxMsgMgr.SetValue("#출금계좌비밀번호", password);
 			Exec("trans.jsp", "Xctl.900004_출금계좌검증_Req.xml", "Xctl.900004_출금계좌검증_Res.xml", "Xctl.900004_출금계좌검증_Test.xml");
 		}
+
+		/// <summary>
+		/// Checks the form's own withdrawal account and password: the account of its comboBoxAcctno (the
+		/// text before a ':') and the password of its btNumEditBoxPasswd.
+		/// </summary>
+		public void GetOutAccoutValidate()
+		{
+			GetOutAccoutValidate(FxMsgMgr.BuiltinFunc.GetFieldToken((string)FxMsgMgr.GetValue("^comboBoxAcctno"), ":", 0).Trim(),
+				(string)FxMsgMgr.GetValue("^btNumEditBoxPasswd"));
+		}
 	}
 }

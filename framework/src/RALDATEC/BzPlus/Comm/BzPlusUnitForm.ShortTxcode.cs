@@ -8,6 +8,7 @@ namespace RALDATEC.BzPlus.Comm
 		/// "AddShortTxcode" key "OK" allows them).</summary>
 		public void AddShortTxcode(string[] codes)
 		{
+			pnSkinButtons.AutoSize = true;
 			foreach (string code in codes)
 			{
 				Button button = new Button { Name = "short" + code, Text = Main.MainForm.TitleOf(code), AutoSize = true };

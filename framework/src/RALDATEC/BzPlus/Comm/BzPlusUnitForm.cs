@@ -53,7 +53,8 @@ namespace RALDATEC.BzPlus.Comm
 
 		public IBzPlusMainForm FxMainForm { get; set; }
 
-		/// <summary>The unit's message; a manager that no form holds yet takes this form's controls.</summary>
+		/// <summary>The unit's message; a manager that no form holds yet takes this form's controls, and
+		/// this form's unit functions (fxBzUnitFunctionProvider) until the unit sets its own UnitFunc.</summary>
 		public MessageManager FxMsgMgr
 		{
 			get { return msgMgr; }
@@ -62,6 +63,8 @@ namespace RALDATEC.BzPlus.Comm
 				msgMgr = value;
 				if (value != null && value.Form == null)
 					value.Form = this;
+				if (value != null && value.UnitFunc == null)
+					value.UnitFunc = fxBzUnitFunctionProvider;
 			}
 		}
 

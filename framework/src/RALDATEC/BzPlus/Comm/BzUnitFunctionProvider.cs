@@ -40,5 +40,12 @@ namespace RALDATEC.BzPlus.Comm
 				return digits.Substring(0, 3) + "-" + digits.Substring(3, 3) + "-" + digits.Substring(6);
 			return account;
 		}
+
+		/// <summary>The function codes (기능코드) of a tax payment for its list box: "000" by default, "150"
+		/// for a notice of the 재정경제부, or one entered directly.</summary>
+		public string[] FunctionCodeList()
+		{
+			return new string[] { "000.기본", "150.재정경제부", "직접입력" };
+		}
 	}
 }

@@ -24,6 +24,8 @@ namespace RALDATEC.BzPlus.Main
 			{ "10119901", "FaultyBankInquiryForm", "장애은행조회" },
 			{ "11200201", "bz11200201", "자유입출식 예금 거래내역조회" },
 			{ "120900201", "bz120900201", "통합사회보험료 납부취소" },
+			{ "20300201", "NationalTaxPaymentForm", "국세 입력납부" },
+			{ "CustomsPaymentForm", "CustomsPaymentForm", "관세" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 
