@@ -11,6 +11,7 @@ namespace BzPlus.Receipt.receiptData.List { }
 namespace BzPlusComm { }
 namespace BzPlusCommon { }
 namespace DataDynamics.ActiveReports.Document { }
+namespace DataDynamics.ActiveReports.Export.Text { }
 namespace Finance.AppException { }
 namespace Finance.Base { }
 namespace Finance.Base.Function { }

@@ -112,10 +112,8 @@ namespace RALDATEC.BzPlus.Comm
 			Button button = new Button { Name = name, Text = text, AutoSize = true };
 			button.Click += delegate
 			{
-				if (!PasswordGiven())
-					return;
-				done = true;
-				ProcCommonExec(subTitle, submit);
+				if (PasswordGiven())
+					ProcCommonExec(subTitle, submit);
 			};
 			actions.Controls.Add(button);
 		}
@@ -140,7 +138,6 @@ namespace RALDATEC.BzPlus.Comm
 			try
 			{
 				Exec("trans.jsp", "Xctl.900002_결재반려_Req.xml", "Xctl.900002_결재반려_Res.xml", "Xctl.900002_결재반려_Test.xml");
-				done = true;
 				SetButtonClose();
 				FxMainForm.DispMessage("반려되었습니다.");
 			}
@@ -149,9 +146,10 @@ namespace RALDATEC.BzPlus.Comm
 			}
 		}
 
-		/// <summary>After the transaction: only [닫기] stays.</summary>
+		/// <summary>After the transaction: only [닫기] stays, and the dialog answers OK.</summary>
 		public void SetButtonClose()
 		{
+			done = true;
 			foreach (Control button in actions.Controls)
 				button.Visible = button.Name == "btnConfirmClose";
 		}

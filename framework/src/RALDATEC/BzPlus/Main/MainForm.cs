@@ -26,6 +26,8 @@ namespace RALDATEC.BzPlus.Main
 			{ "120900201", "bz120900201", "통합사회보험료 납부취소" },
 			{ "13800101", "FundRedemptionForm", "투자신탁조회" },
 			{ "13800201", "FundAccountSetupForm", "투자신탁신규" },
+			{ "20300201", "NationalTaxPaymentForm", "국세 입력납부" },
+			{ "CustomsPaymentForm", "CustomsPaymentForm", "관세" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 
