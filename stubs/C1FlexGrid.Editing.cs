@@ -47,14 +47,11 @@ namespace C1.Win.C1FlexGrid
 		/// <summary>The editor that is open now, or null.</summary>
 		public Control Editor { get; private set; }
 
-		/// <summary>A cell's check box: a Boolean column's cells are their value; others keep their own.</summary>
+		/// <summary>A cell's check box: a Boolean column's rows are their value (unticked while empty); others keep their own.</summary>
 		public CheckEnum GetCellCheck(int row, int col)
 		{
-			if (Cols[col].DataType == typeof(bool))
-			{
-				object value = GetData(row, col);
-				return value == null ? CheckEnum.None : (bool)value ? CheckEnum.Checked : CheckEnum.Unchecked;
-			}
+			if (Cols[col].DataType == typeof(bool) && row >= Rows.Fixed)
+				return true.Equals(GetData(row, col)) ? CheckEnum.Checked : CheckEnum.Unchecked;
 			CheckEnum check;
 			return checks.TryGetValue(((long)row << 32) | (uint)col, out check) ? check : CheckEnum.None;
 		}

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Drawing;
@@ -90,14 +91,14 @@ namespace BzPlus.Tests
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
 		}
 
-		/// <summary>Runs act on the next dialog of type T that opens, then closes it.</summary>
-		public static void OnDialog<T>(Action<T> act) where T : Form
+		/// <summary>Runs act on the next dialog of type T (and of the class typeName, if given) that opens, then closes it.</summary>
+		public static void OnDialog<T>(Action<T> act, string typeName = null) where T : Form
 		{
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += delegate
 			{
 				foreach (Form form in Application.OpenForms)
-					if (form is T && form.Visible && form.Modal)
+					if (form is T && form.Visible && form.Modal && (typeName == null || form.GetType().Name == typeName))
 					{
 						timer.Stop();
 						try { act((T)form); }
@@ -106,6 +107,12 @@ namespace BzPlus.Tests
 					}
 			};
 			timer.Start();
+		}
+
+		/// <summary>Presses the button of that text ("Yes", "No") on the next message box that opens.</summary>
+		public static void OnMessageBox(string button)
+		{
+			OnDialog<Form>(box => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick(), "MessageBoxForm");
 		}
 
 		public void Dispose()

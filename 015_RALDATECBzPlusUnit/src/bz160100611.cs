@@ -193,7 +193,7 @@ namespace RALDATEC.BzPlus.Unit
 		{
 			try
 			{
-				// The first pass counts checked rows and writes false into column 1 of any row
+				// The first pass counts checked rows and writes false into column 0 of any row
 				// whose check cell is still null, so the cast to bool in the second pass does not
 				// throw on rows that were never touched.
 				int selectCount = 0;
@@ -201,7 +201,7 @@ namespace RALDATEC.BzPlus.Unit
 				{
 					object o = c1FlexGridTransList.GetData(i,"선택");
 					if(o == null)
-						c1FlexGridTransList.SetData(i,1,false);
+						c1FlexGridTransList.SetData(i,0,false);
 					else
 						if((bool)o)
 							selectCount++;

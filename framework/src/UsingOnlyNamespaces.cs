@@ -13,3 +13,9 @@ namespace BizRule { }
 namespace BtComLib { }
 namespace Finance.Component.Log { }
 namespace RALDATEC.BzPlus.Sql { }
+namespace RALDATEC.BzPlus.Win { }
+namespace BzPlusComm { }
+namespace fxBzComm.fxBzTool { }
+namespace fxBzComm.fxBzUnit.fxBzUnitFunction.DAO { }
+namespace fxBzComm.fxBzUnit.fxBzMsgFunction.DAO { }
+namespace fxBzComm.fxBzUnit.fxBzMsgFunction.MsgObject.fxBzXctlConst { }

@@ -66,5 +66,29 @@ namespace Finance.Component.Message
 				return date;
 			return date.Substring(0, 4) + separator + date.Substring(4, 2) + separator + date.Substring(6, 2);
 		}
+
+		/// <summary>Whether the text is one or more digits and nothing else.</summary>
+		public bool IsNumericOnly(string data)
+		{
+			return !string.IsNullOrEmpty(data) && DelAllButNumber(data) == data;
+		}
+
+		/// <summary>The banks by their three-digit code.</summary>
+		static readonly string[,] banks =
+		{
+			{ "002", "산업은행" }, { "003", "기업은행" }, { "004", "국민은행" }, { "007", "수협은행" }, { "011", "농협은행" },
+			{ "020", "우리은행" }, { "023", "SC제일은행" }, { "027", "씨티은행" }, { "031", "대구은행" }, { "032", "부산은행" },
+			{ "034", "광주은행" }, { "035", "제주은행" }, { "037", "전북은행" }, { "039", "경남은행" }, { "045", "새마을금고" },
+			{ "048", "신협" }, { "071", "우체국" }, { "081", "하나은행" }, { "088", "신한은행" },
+		};
+
+		/// <summary>A bank's name by its code ("88" or "088" gives "신한은행"); an unknown code stays as it is.</summary>
+		public string CvtBankCodeToName(string code)
+		{
+			for (int i = 0; i < banks.GetLength(0); i++)
+				if (banks[i, 0] == (code ?? "").PadLeft(3, '0'))
+					return banks[i, 1];
+			return code;
+		}
 	}
 }

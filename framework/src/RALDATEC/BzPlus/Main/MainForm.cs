@@ -25,6 +25,9 @@ namespace RALDATEC.BzPlus.Main
 			{ "11200201", "bz11200201", "자유입출식 예금 거래내역조회" },
 			{ "120900201", "bz120900201", "통합사회보험료 납부취소" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
+			{ "MerchantInquiryForm", "MerchantInquiryForm", "가맹점조회" },
+			{ "510205", "DepositHistoryForm", "입금내역조회" },
+			{ "160100611", "bz160100611", "업체사용번호등록" },
 		};
 
 		/// <summary>A unit's title from the list, or its code when it is not listed.</summary>
