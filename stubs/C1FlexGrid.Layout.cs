@@ -42,23 +42,6 @@ namespace C1.Win.C1FlexGrid
 
 		public ScrollBars ScrollBars { get; set; }
 
-		/// <summary>Adds a row below the others with the items in its first cells.</summary>
-		public void AddItem(object[] items)
-		{
-			Rows.Count++;
-			for (int c = 0; c < items.Length && c < Cols.Count; c++)
-				SetData(Rows.Count - 1, c, items[c]);
-		}
-
-		/// <summary>Widens or narrows a column to its widest text, plus extra pixels.</summary>
-		public void AutoSizeCol(int col, int extra)
-		{
-			int width = 0;
-			for (int r = 0; r < Rows.Count; r++)
-				width = Math.Max(width, TextRenderer.MeasureText(GetDataDisplay(r, col), Font).Width);
-			Cols[col].Width = width + extra;
-			Invalidate();
-		}
 
 		internal void RemoveRow(int index)
 		{
@@ -80,6 +63,16 @@ namespace C1.Win.C1FlexGrid
 			foreach (KeyValuePair<long, T> entry in below)
 				if ((int)(entry.Key >> 32) > index)
 					map[entry.Key - (1L << 32)] = entry.Value;
+		}
+
+		/// <summary>Widens or narrows a column to its widest text, plus extra pixels.</summary>
+		public void AutoSizeCol(int col, int extra)
+		{
+			int width = 0;
+			for (int r = 0; r < Rows.Count; r++)
+				width = Math.Max(width, TextRenderer.MeasureText(GetDataDisplay(r, col), Font).Width);
+			Cols[col].Width = width + extra;
+			Invalidate();
 		}
 	}
 }

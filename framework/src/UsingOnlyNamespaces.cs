@@ -47,8 +47,13 @@ namespace RALDATEC.BzPlus.Comm.Interface { }
 namespace RALDATEC.BzPlus.CommIF { }
 namespace RALDATEC.BzPlus.Common { }
 namespace RALDATEC.BzPlus.Sql { }
+namespace RALDATEC.BzPlus.Win { }
 namespace RALDATEC.COM.Win { }
 namespace RALDATEC.SCREENDATA { }
 namespace RALDATEC.UI { }
 namespace SHBN11001 { }
 namespace SHBdbCommon { }
+namespace fxBzComm.fxBzTool { }
+namespace fxBzComm.fxBzUnit.fxBzMsgFunction.DAO { }
+namespace fxBzComm.fxBzUnit.fxBzMsgFunction.MsgObject.fxBzXctlConst { }
+namespace fxBzComm.fxBzUnit.fxBzUnitFunction.DAO { }

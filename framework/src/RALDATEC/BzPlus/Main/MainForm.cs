@@ -29,6 +29,9 @@ namespace RALDATEC.BzPlus.Main
 			{ "20300201", "NationalTaxPaymentForm", "국세 입력납부" },
 			{ "CustomsPaymentForm", "CustomsPaymentForm", "관세" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
+			{ "MerchantInquiryForm", "MerchantInquiryForm", "가맹점조회" },
+			{ "510205", "DepositHistoryForm", "입금내역조회" },
+			{ "160100611", "bz160100611", "업체사용번호등록" },
 		};
 
 		/// <summary>A unit's title from the list, or its code when it is not listed.</summary>
