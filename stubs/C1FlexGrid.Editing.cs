@@ -8,6 +8,9 @@ namespace C1.Win.C1FlexGrid
 {
 	public enum CheckEnum { None, Checked, Unchecked }
 
+	[Flags]
+	public enum EditFlags { None = 0, AutoSearch = 1, CycleOnDoubleClick = 2, MultiCheck = 4, UseNumericEditor = 8, All = 15 }
+
 	public class RowColEventArgs : EventArgs
 	{
 		public RowColEventArgs(int row, int col)
@@ -44,13 +47,16 @@ namespace C1.Win.C1FlexGrid
 		/// <summary>After an edited cell took its new value.</summary>
 		public event RowColEventHandler AfterEdit;
 
+		/// <summary>Extra editing behaviours; the stand-in edits the same way whatever they are.</summary>
+		public EditFlags EditOptions { get; set; }
+
 		/// <summary>The editor that is open now, or null.</summary>
 		public Control Editor { get; private set; }
 
-		/// <summary>A cell's check box: a Boolean column's cells are their value; others keep their own.</summary>
+		/// <summary>A cell's check box: a Boolean column's data cells are their value; others keep their own.</summary>
 		public CheckEnum GetCellCheck(int row, int col)
 		{
-			if (Cols[col].DataType == typeof(bool))
+			if (Cols[col].DataType == typeof(bool) && row >= Rows.Fixed)
 			{
 				object value = GetData(row, col);
 				return value == null ? CheckEnum.None : (bool)value ? CheckEnum.Checked : CheckEnum.Unchecked;
@@ -124,10 +130,11 @@ namespace C1.Win.C1FlexGrid
 				AfterEdit(this, new RowColEventArgs(editRow, editCol));
 		}
 
-		/// <summary>A press on an editable cell edits it.</summary>
+		/// <summary>A press on an editable cell edits it; a press on a cell's image is a press on a button.</summary>
 		void EditOnPress(MouseEventArgs e)
 		{
-			if (e.Button == MouseButtons.Left && AllowEditing && MouseRow >= Rows.Fixed && MouseCol >= 0 && Cols[MouseCol].AllowEditing)
+			if (e.Button == MouseButtons.Left && AllowEditing && MouseRow >= Rows.Fixed && MouseCol >= 0 && Cols[MouseCol].AllowEditing
+				&& GetCellImage(MouseRow, MouseCol) == null)
 				StartEditing(MouseRow, MouseCol);
 		}
 

@@ -55,6 +55,7 @@ namespace BzPlus.Tests
 			Shell = new TestShell("http://127.0.0.1:" + port + "/");
 			Directory.CreateDirectory(Folder);
 			PrinterDevice.Printer.Folder = Path.Combine(Folder, "prints");
+			MainForm.ConfigFolder = Path.Combine(Folder, "config");
 		}
 
 		/// <summary>The pages printed so far.</summary>
@@ -81,11 +82,12 @@ namespace BzPlus.Tests
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
-		/// <summary>Presses a grid's cell with the mouse.</summary>
+		/// <summary>Moves the mouse onto a grid's cell and presses it.</summary>
 		public static void ClickCell(C1FlexGrid grid, int row, int col)
 		{
 			Rectangle cell = grid.GetCellRect(row, col);
 			MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+			typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.None, 0, press.X, press.Y, 0) });
 			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { press });
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
 		}

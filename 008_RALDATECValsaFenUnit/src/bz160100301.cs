@@ -405,8 +405,8 @@ namespace RALDATEC.ValsaFen.Unit
                 try
                 {
                     object businm = this.FxMsgMgr.GetValue("#업체명정보");
-                    // Grid columns come from the query result: 1 and 9 from [6], 2 from [1], 3
-                    // from [5], 4 from [4], and 7 from [0]. Columns 3 and 4 are formatted with
+                    // Grid columns come from the query result: 1 and 10 from [6], 2 from [1], 3
+                    // from [5], 4 from [4], 7 from [0] and 9 from [7]. Columns 3 and 4 are formatted with
                     // thousands separators.
                     if(businm != null && !businm.ToString().Equals(""))
                     {
@@ -425,7 +425,8 @@ namespace RALDATEC.ValsaFen.Unit
                             this.c1FlexGridTransList.SetData(iRow, 6 , "");
                             this.c1FlexGridTransList.SetData(iRow, 7 , arr[i][0]);
                             this.c1FlexGridTransList.SetData(iRow, 8 , "");
-                            this.c1FlexGridTransList.SetData(iRow, 9 , arr[i][6]);
+                            this.c1FlexGridTransList.SetData(iRow, 9 , arr[i][7]);
+                            this.c1FlexGridTransList.SetData(iRow, 10, arr[i][6]);
                         }
                     }
                 }
@@ -623,14 +624,13 @@ namespace RALDATEC.ValsaFen.Unit
                 int iRow = this.c1FlexGridTransList.MouseRow;
                 int iCol = this.c1FlexGridTransList.MouseCol;
                 // The service code is read from column 10 and the company code from column 8. Exec
-                // writes neither column; column 8 is set to "".
+                // sets column 8 to "".
                 string gubun      = (this.c1FlexGridTransList.GetData(iRow, 10)).ToString();
                 string cmpcode    = (this.c1FlexGridTransList.GetData(iRow, 8)).ToString();
                 string cmpname    = (this.c1FlexGridTransList.GetData(iRow, 2)).ToString();
                 string code2      = (this.c1FlexGridTransList.GetData(iRow, 9)).ToString();
-                // This is a direct unboxing cast to decimal. If column 5 holds something else
-                // (Exec stores the string "0"), it throws, and the empty catch below ends the
-                // click without any message.
+                // This is a direct unboxing cast to decimal. Column 5 is a decimal column, so the
+                // "0" that Exec stores is read as 0.
                 decimal appamt    = (decimal)this.c1FlexGridTransList.GetData(iRow, 5);
 
                 row.Add("제휴업체명", cmpname);

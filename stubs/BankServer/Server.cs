@@ -43,6 +43,18 @@ namespace BankServer
 				{ "152608", InsuranceDetail },
 				{ "152609", InsuranceApprovalDetail },
 				{ "152610", CancelInsurancePayment },
+				{ "520200", Partners },
+				{ "520206", ExecuteDiscount },
+				{ "520207", LoanAccount },
+				{ "520211", Receivables },
+				{ "520212", DiscountDetail },
+				{ "520213", DiscountApprovalDetail },
+				{ "850011", InvoiceLimit },
+				{ "850012", LinkInvoice },
+				{ "850013", CancelInvoiceLink },
+				{ "850014", InvoiceLinks },
+				{ "850015", TaxInvoices },
+				{ "850016", PartnerBranches },
 				{ "900001", Inbox },
 				{ "900002", RejectApproval },
 				{ "900003", ErrorCode },
@@ -72,7 +84,7 @@ namespace BankServer
 				string body;
 				using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
 					body = reader.ReadToEnd();
-				byte[] answer = Encoding.UTF8.GetBytes(Answer(body));
+				byte[] answer = Encoding.UTF8.GetBytes(context.Request.Url.AbsolutePath.EndsWith("/sessTime.jsp") ? SessionTime() : Answer(body));
 				context.Response.ContentType = "text/xml; charset=utf-8";
 				context.Response.OutputStream.Write(answer, 0, answer.Length);
 				context.Response.Close();
@@ -123,6 +135,12 @@ namespace BankServer
 			MessageXml.Write(response, "이체계좌", TransferAccounts());
 			MessageXml.Write(response, "결재선목록", ApprovalLines());
 			MessageXml.Write(response, "금일", DateTime.Today.ToString("yyyy-MM-dd"));
+		}
+
+		/// <summary>sessTime.jsp: the server's time, as data XML.</summary>
+		static string SessionTime()
+		{
+			return "<data><세션타임>" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "</세션타임></data>";
 		}
 
 		/// <summary>100011: the banks now out of service (name, notice).</summary>

@@ -933,9 +933,7 @@ namespace RALDATEC.BzPlus.Unit
             else if (sender.Equals(this.pictureBox3Date))
             {
                 FxMsgMgr.SetValue("^dateTimePickerTo", FxMainForm.GetFxMainVars()["금일"]);
-                // The 3-day button takes its start from the local clock minus one day, while the
-                // other ranges use the main form's preset dates.
-                FxMsgMgr.SetValue("^dateTimePickerFrom", DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd"));
+                FxMsgMgr.SetValue("^dateTimePickerFrom", FxMainForm.GetFxMainVars()["3일전일"]);
             }
             else if (sender.Equals(this.pictureBox15Date))
             {
@@ -991,7 +989,7 @@ namespace RALDATEC.BzPlus.Unit
                 }
                 // 맨위 체크박스(헤더) 클릭 시
      
-                if (mouserow == 0 && mousecol == 1)
+                if (mouserow == 0 && mousecol == 0)
                 {
                     CheckGrid(c1FlexGridTaxConnectList, mouserow, mousecol);
                 }

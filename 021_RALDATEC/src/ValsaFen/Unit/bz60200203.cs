@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using RALDATEC.ValsaFen.Comm;
+using RALDATEC.BzPlus.Unit;
 
 using Finance.Component.Forms;
 using Finance.Component.Exceptions;
@@ -1238,7 +1239,7 @@ namespace RALDATEC.ValsaFen.Unit
 				string formID = "60200203";
 				string gwFormName = "bz" + formID + "Sub";
 				
-				ValsaFenApproveForm form = (ValsaFenApproveForm)this.FxMainForm.CreateUnitFormFamilly(gwFormName, formID, param, false);
+				RALDATEC.BzPlus.Comm.BzPlusApproveForm form = (RALDATEC.BzPlus.Comm.BzPlusApproveForm)this.FxMainForm.CreateUnitFormFamilly(gwFormName, formID, param, false);
 				form.ProcConfirmSetDirect(param);	
 				isDialogResult = form.ShowDialog();
 				// Retry keeps the grid and selections so the user can try again; any other result

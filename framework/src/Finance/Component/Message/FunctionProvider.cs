@@ -33,6 +33,18 @@ namespace Finance.Component.Message
 			return (data ?? "").Replace(cut, "");
 		}
 
+		/// <summary>Removes the spaces.</summary>
+		public string DelSpace(string data)
+		{
+			return DelString(data, " ");
+		}
+
+		/// <summary>An amount without its thousands separators: "1,234,567" gives "1234567".</summary>
+		public string DelCommaToMoney(string money)
+		{
+			return DelString(money, ",").Trim();
+		}
+
 		/// <summary>The index-th token of data split at any character of separator; "" past the last.</summary>
 		public string GetFieldToken(string data, string separator, int index)
 		{

@@ -19,10 +19,11 @@ namespace Finance.Component.Message
 			parent.AppendChild(element);
 		}
 
-		/// <summary>Writes a value as the element's text, or records as its &lt;record&gt; children.</summary>
+		/// <summary>Writes a value as the element's text, or records as its &lt;record&gt; children (a string[]
+		/// is one record).</summary>
 		public static void WriteContent(XmlElement element, object value)
 		{
-			object[] records = value as object[];
+			object[] records = value is string[] ? new object[] { value } : value as object[];
 			if (records == null)
 				element.InnerText = value == null ? "" : value.ToString();
 			else

@@ -116,8 +116,7 @@ namespace RALDATEC.BzPlus.Comm
 			combo.Items.Clear();
 			foreach (string[] line in ApproveLines())
 				combo.Items.Add(line[1]);
-			if (combo.Items.Count == 0)
-				panel.Visible = false;
+			panel.Visible = combo.Items.Count > 0;
 		}
 
 		/// <summary>Of the approval line of that name: part 0 its id, part 1 "1" execute now or "0" submit; "" for none.</summary>

@@ -33,5 +33,11 @@ namespace RALDATEC.BzPlus.Comm
 
 		/// <summary>Applies the Init template of that name to the form's controls.</summary>
 		void FormInitializeCommon(Form form, MessageManager msgMgr, string template);
+
+		/// <summary>Keeps a small setting of the user's under its name.</summary>
+		void SaveConfig(string name, byte[] data);
+
+		/// <summary>A setting that SaveConfig kept, or null when there is none.</summary>
+		byte[] RestoreConfig(string name);
 	}
 }

@@ -24,6 +24,10 @@ namespace RALDATEC.BzPlus.Main
 			{ "10119901", "FaultyBankInquiryForm", "장애은행조회" },
 			{ "11200201", "bz11200201", "자유입출식 예금 거래내역조회" },
 			{ "120900201", "bz120900201", "통합사회보험료 납부취소" },
+			{ "160100301", "bz160100301", "대출약정등록" },
+			{ "60200203", "bz60200203", "전자방식외담대 할인실행" },
+			{ "60200303", "bz60200203", "구매론 할인실행" },
+			{ "60200403", "bz60200203", "B2B구매론 할인실행" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 
@@ -125,14 +129,15 @@ namespace RALDATEC.BzPlus.Main
 
 		/// <summary>
 		/// Opens an inbox item (목록번호, 업무타입, 업무명, 요청자, 요청일시, 상태, 구분, 취소) in its unit's
-		/// approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user, else to look.
+		/// approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user (its sub title
+		/// is then "승인실행"), else to look.
 		/// </summary>
 		public void OpenApproval(string[] item)
 		{
 			Hashtable h = new Hashtable();
 			h["SerialNo"] = item[0];
 			h["업무타입"] = item[1];
-			h["SubTitle"] = item[2];
+			h["SubTitle"] = item[6] == "결재대기" ? "승인실행" : item[2];
 			h["CurrStatus"] = item[7] == "1" ? "AcceptCancel" : "Accept";
 			h["ViewStatus"] = item[6] == "결재대기" ? "CancelExec" : "View";
 			BzPlusApproveForm dialog = CreateUnitFormFamilly("bz" + item[1] + "Sub", item[1], h, false) as BzPlusApproveForm;
@@ -185,6 +190,9 @@ namespace RALDATEC.BzPlus.Main
 			for (int i = 0; i < Units.GetLength(0); i++)
 				if (Units[i, 0] == code)
 					className = Units[i, 1];
+			// The discount execution serves three services; it learns which from its data.
+			if (param == null && className == "bz60200203")
+				param = new Hashtable { { "호출서비스코드", code } };
 			return CreateUnitFormFamilly(className, code, param, show);
 		}
 

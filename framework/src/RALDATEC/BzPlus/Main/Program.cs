@@ -13,6 +13,7 @@ namespace RALDATEC.BzPlus.Main
 		{
 			Application.EnableVisualStyles();
 			PrinterDevice.Printer.Folder = ConfigurationManager.AppSettings["PrintFolder"];
+			MainForm.ConfigFolder = ConfigurationManager.AppSettings["ConfigFolder"];
 			MainForm shell = new MainForm(ConfigurationManager.AppSettings["ServerUrl"], ConfigurationManager.AppSettings["User"]);
 			if (args.Length > 0)
 				shell.Shown += delegate { shell.CreateUnitForm(args[0]); };
