@@ -1,5 +1,5 @@
-// Stand-in for the ComponentOne FlexGrid control: layout settings the screens set (merging, sorting,
-// image alignment, scroll bars, column widths that fit their text) and adding or removing rows one by one.
+// Stand-in for the ComponentOne FlexGrid control: layout settings the screens set (merging, scroll
+// bars, column widths that fit their text) and adding or removing rows one by one.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,20 +9,10 @@ namespace C1.Win.C1FlexGrid
 {
 	public enum AllowMergingEnum { None, Free, RestrictRows, RestrictCols, RestrictAll, Spill, FixedOnly }
 
-	public enum AllowSortingEnum { None, SingleColumn, MultiColumn }
-
-	public enum ImageAlignEnum { LeftTop, LeftCenter, LeftBottom, CenterTop, CenterCenter, CenterBottom, RightTop, RightCenter, RightBottom }
-
 	public partial class RowCol
 	{
 		/// <summary>Whether equal neighbouring cells of the row or column may merge (drawn unmerged here).</summary>
 		public bool AllowMerging { get; set; }
-	}
-
-	public partial class Column
-	{
-		/// <summary>Where a cell's image sits (drawn centred here).</summary>
-		public ImageAlignEnum ImageAlign { get; set; }
 	}
 
 	public partial class RowCollection
@@ -37,8 +27,6 @@ namespace C1.Win.C1FlexGrid
 	public partial class C1FlexGrid
 	{
 		public AllowMergingEnum AllowMerging { get; set; }
-
-		public AllowSortingEnum AllowSorting { get; set; }
 
 		public ScrollBars ScrollBars { get; set; }
 

@@ -56,6 +56,7 @@ namespace BzPlus.Tests
 			Shell = new TestShell("http://127.0.0.1:" + port + "/");
 			Directory.CreateDirectory(Folder);
 			PrinterDevice.Printer.Folder = Path.Combine(Folder, "prints");
+			MainForm.ConfigFolder = Path.Combine(Folder, "config");
 		}
 
 		/// <summary>The pages printed so far.</summary>
@@ -87,7 +88,7 @@ namespace BzPlus.Tests
 		{
 			Rectangle cell = grid.GetCellRect(row, col);
 			MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-			typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { press });
+			typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.None, 0, press.X, press.Y, 0) });
 			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { press });
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
 		}

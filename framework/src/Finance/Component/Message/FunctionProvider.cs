@@ -39,6 +39,18 @@ namespace Finance.Component.Message
 			return (data ?? "").Replace(cut, "");
 		}
 
+		/// <summary>Removes the spaces.</summary>
+		public string DelSpace(string data)
+		{
+			return DelString(data, " ");
+		}
+
+		/// <summary>An amount without its thousands separators: "1,234,567" gives "1234567".</summary>
+		public string DelCommaToMoney(string money)
+		{
+			return DelString(money, ",").Trim();
+		}
+
 		/// <summary>The index-th token of data split at any character of separator; "" past the last.</summary>
 		public string GetFieldToken(string data, string separator, int index)
 		{
@@ -71,12 +83,6 @@ namespace Finance.Component.Message
 			if (date.Length != 8)
 				return date;
 			return date.Substring(0, 4) + separator + date.Substring(4, 2) + separator + date.Substring(6, 2);
-		}
-
-		/// <summary>An amount without its thousands separators: "1,250" gives "1250".</summary>
-		public string DelCommaToMoney(string money)
-		{
-			return (money ?? "").Replace(",", "").Trim();
 		}
 
 		/// <summary>An amount with thousands separators, "" staying "": "1250" gives "1,250".</summary>

@@ -28,6 +28,10 @@ namespace RALDATEC.BzPlus.Main
 			{ "13800201", "FundAccountSetupForm", "투자신탁신규" },
 			{ "20300201", "NationalTaxPaymentForm", "국세 입력납부" },
 			{ "CustomsPaymentForm", "CustomsPaymentForm", "관세" },
+			{ "160100301", "bz160100301", "대출약정등록" },
+			{ "60200203", "bz60200203", "전자방식외담대 할인실행" },
+			{ "60200303", "bz60200203", "구매론 할인실행" },
+			{ "60200403", "bz60200203", "B2B구매론 할인실행" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 			{ "MerchantInquiryForm", "MerchantInquiryForm", "가맹점조회" },
 			{ "510205", "DepositHistoryForm", "입금내역조회" },
@@ -132,14 +136,15 @@ namespace RALDATEC.BzPlus.Main
 
 		/// <summary>
 		/// Opens an inbox item (목록번호, 업무타입, 업무명, 요청자, 요청일시, 상태, 구분, 취소) in its unit's
-		/// approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user, else to look.
+		/// approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user (its sub title
+		/// is then "승인실행"), else to look.
 		/// </summary>
 		public void OpenApproval(string[] item)
 		{
 			Hashtable h = new Hashtable();
 			h["SerialNo"] = item[0];
 			h["업무타입"] = item[1];
-			h["SubTitle"] = item[2];
+			h["SubTitle"] = item[6] == "결재대기" ? "승인실행" : item[2];
 			h["CurrStatus"] = item[7] == "1" ? "AcceptCancel" : "Accept";
 			h["ViewStatus"] = item[6] == "결재대기" ? "CancelExec" : "View";
 			BzPlusApproveForm dialog = CreateUnitFormFamilly("bz" + item[1] + "Sub", item[1], h, false) as BzPlusApproveForm;
@@ -200,6 +205,9 @@ namespace RALDATEC.BzPlus.Main
 					className = Units[i, 1];
 			// The remittance screen that opens the SMS notice is not part of this program: opened from
 			// here, the notice tells of the customer's latest remittance that the session holds.
+			// The discount execution serves three services; it learns which from its data.
+			if (param == null && className == "bz60200203")
+				param = new Hashtable { { "호출서비스코드", code } };
 			if (param == null && className == "RemittanceSmsNoticeForm")
 			{
 				param = new Hashtable();
