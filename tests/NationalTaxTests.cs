@@ -122,8 +122,8 @@ namespace BzPlus.Tests
 				Bank.Find<Button>(form, "skinExcel").PerformClick();
 				Assert.True(File.Exists(bank.Shell.FileAnswer));
 
-				// The detail tab's toolbar has no Print (Cal|Refresh|Close): its printout runs through Print.
-				Enter(bank).Print();
+				NationalTaxPaymentForm detail = Enter(bank);
+				Bank.Find<Button>(detail, "skinPrint").PerformClick();
 				Assert.Equal(2, bank.Printed().Length);
 			}
 		}

@@ -2170,12 +2170,12 @@ namespace RALDATEC.BzPlus.Unit
 
 		private void pbNabBu_Click(object sender, System.EventArgs e)
 		{
-			// Moving to the detail tab swaps the toolbar to Cal|Refresh|Close. The constructor set
-			// Print|Excel|Cal|Close for the first tab.
+			// Moving to the detail tab swaps the toolbar to Print|Excel|Cal|Refresh|Close; Print and
+			// Excel there give the detail tab's report and sheet.
 			tabControl1.SelectedIndex = 1;
 
 			Hashtable objSkin = new Hashtable();
-			objSkin.Add("buttons","Cal|Refresh|Close");
+			objSkin.Add("buttons","Print|Excel|Cal|Refresh|Close");
 			objSkin.Add("pnClientArea",this.pnClientArea);
 			objSkin.Add("AddShortTxcode","OK");
 			base.SetSkin(objSkin);
