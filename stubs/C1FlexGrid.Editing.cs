@@ -47,10 +47,10 @@ namespace C1.Win.C1FlexGrid
 		/// <summary>The editor that is open now, or null.</summary>
 		public Control Editor { get; private set; }
 
-		/// <summary>A cell's check box: a Boolean column's cells are their value; others keep their own.</summary>
+		/// <summary>A cell's check box: a Boolean column's cells below the fixed rows are their value; others keep their own.</summary>
 		public CheckEnum GetCellCheck(int row, int col)
 		{
-			if (Cols[col].DataType == typeof(bool))
+			if (Cols[col].DataType == typeof(bool) && row >= Rows.Fixed)
 			{
 				object value = GetData(row, col);
 				return value == null ? CheckEnum.None : (bool)value ? CheckEnum.Checked : CheckEnum.Unchecked;

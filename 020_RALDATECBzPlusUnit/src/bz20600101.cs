@@ -9,7 +9,6 @@ using C1.Win.C1FlexGrid;
 using RALDATEC.BzPlus.Comm;
 using Finance.Control.Input;
 using Finance.Control.Propagation;
-using DataDynamics.ActiveReports;
 
 namespace RALDATEC.BzPlus.Unit
 {

@@ -13,3 +13,7 @@ namespace BizRule { }
 namespace BtComLib { }
 namespace Finance.Component.Log { }
 namespace RALDATEC.BzPlus.Sql { }
+namespace Finance.Control.Propagation { }
+namespace RALDATEC.BzPlus.Comm.controls { }
+namespace RALDATEC.BzPlus.Comm.centercutfx { }
+namespace Shbesbobject { }

@@ -165,7 +165,8 @@ namespace BankServer
 		/// <summary>
 		/// 900001: the user's inbox: the items whose turn is the user's (구분 "결재대기") and the user's own
 		/// that are done or rejected (구분 "처리결과"). Records: 목록번호, 업무타입 (the unit), 업무명,
-		/// 요청자, 요청일시, 상태, 구분, 취소 ("1" for a cancellation).
+		/// 요청자, 요청일시, 상태, 구분, 취소 ("1" for a cancellation), the business type that the item was
+		/// submitted with (#업무타입; "" when none).
 		/// </summary>
 		void Inbox(Hashtable request, XmlElement response)
 		{
@@ -182,7 +183,7 @@ namespace BankServer
 				string state = states[item.GetAttribute("status")] + (item.GetAttribute("result") == "02" ? " (처리오류)" : "");
 				items.Add(new[] { item.GetAttribute("no"), item.GetAttribute("unit"), item.GetAttribute("name"), UserName(item.GetAttribute("maker")),
 					DateTime.Today.AddDays(int.Parse(created[0])).ToString("yyyy-MM-dd") + " " + created[1], state, kind,
-					item.GetAttribute("kind") == "취소" ? "1" : "0" });
+					item.GetAttribute("kind") == "취소" ? "1" : "0", Convert.ToString(StoredRequest(item)["업무타입"]) });
 			}
 			MessageXml.Write(response, "결재목록", items.ToArray());
 		}

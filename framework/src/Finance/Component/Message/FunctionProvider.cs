@@ -15,7 +15,7 @@ namespace Finance.Component.Message
 	}
 
 	/// <summary>Text functions on message values.</summary>
-	public class FunctionProvider
+	public partial class FunctionProvider
 	{
 		/// <summary>Keeps the digits only: "110-123-456789" gives "110123456789".</summary>
 		public string DelAllButNumber(string data)

@@ -25,6 +25,7 @@ namespace Finance.Component.Message
 			{ typeof(UiLabel), new UiLabelProvider() },
 			{ typeof(C1FlexGrid), new GridProvider() },
 			{ typeof(DateTimePicker), new DateTimePickerProvider() },
+			{ typeof(ComboBox), new ComboBoxProvider() },
 		};
 
 		readonly Hashtable fields = new Hashtable();
@@ -203,7 +204,8 @@ namespace Finance.Component.Message
 		}
 
 		/// <summary>
-		/// Puts the answer's fields into the message and binds those that the Res template names.
+		/// Puts the answer's fields into the message and binds those that the Res template names (a grid
+		/// item's columns define the grid anew first).
 		/// Returns the refusal (code, text) when the server refused, else null.
 		/// </summary>
 		public string[] ReadAnswer(string answer, Control form, string resTemplate)
@@ -220,7 +222,11 @@ namespace Finance.Component.Message
 			if (template != null)
 				foreach (XctlTemplate.Item item in template.Items)
 					if (values.ContainsKey(item.Field) && !item.Key.StartsWith("#"))
+					{
+						if (item.Columns.Count > 0)
+							DefineColumns((C1FlexGrid)FindControl(form, item.Key.Substring(1)), item.Columns);
 						Bind(form, item, values[item.Field]);
+					}
 			return null;
 		}
 
@@ -271,8 +277,8 @@ namespace Finance.Component.Message
 				}
 		}
 
-		/// <summary>Applies an Init template: fixed values, a grid's captions, or its columns (which
-		/// define the grid anew, without rows).</summary>
+		/// <summary>Applies an Init template: fixed values or values that functions give, a grid's captions,
+		/// or its columns (which define the grid anew, without rows).</summary>
 		public void ApplyInit(Control form, string initTemplate)
 		{
 			XctlTemplate template = XctlTemplate.Load(form.GetType(), initTemplate);
@@ -283,27 +289,33 @@ namespace Finance.Component.Message
 				Control control = FindControl(form, item.Key.Substring(1));
 				C1FlexGrid grid = control as C1FlexGrid;
 				if (grid != null && item.Columns.Count > 0)
-				{
-					grid.Rows.Count = grid.Rows.Fixed;
-					grid.Cols.Count = item.Columns.Count;
-					for (int c = 0; c < item.Columns.Count; c++)
-					{
-						XctlTemplate.Column column = item.Columns[c];
-						grid.Cols[c].Caption = column.Caption;
-						grid.Cols[c].Width = column.Width;
-						grid.Cols[c].Visible = column.Visible;
-						grid.Cols[c].Format = column.Format;
-						grid.Cols[c].DataType = column.Type == null ? null : Type.GetType(column.Type);
-					}
-				}
+					DefineColumns(grid, item.Columns);
 				else if (grid != null && item.Caption != null)
 				{
 					string[] captions = item.Caption.Split('|');
 					for (int c = 0; c < captions.Length && c < grid.Cols.Count; c++)
 						grid.Cols[c].Caption = captions[c];
 				}
-				if (item.Value != null)
-					ProviderFor(control).SetValue(control, item.Value);
+				if (item.Value != null || item.Func != null)
+					ProviderFor(control).SetValue(control, Formatted(item, item.Value));
+			}
+		}
+
+		/// <summary>Defines the grid's columns anew, without rows; a column that is not editable becomes read-only.</summary>
+		static void DefineColumns(C1FlexGrid grid, List<XctlTemplate.Column> columns)
+		{
+			grid.Rows.Count = grid.Rows.Fixed;
+			grid.Cols.Count = columns.Count;
+			for (int c = 0; c < columns.Count; c++)
+			{
+				XctlTemplate.Column column = columns[c];
+				grid.Cols[c].Caption = column.Caption;
+				grid.Cols[c].Width = column.Width;
+				grid.Cols[c].Visible = column.Visible;
+				grid.Cols[c].Format = column.Format;
+				grid.Cols[c].DataType = column.Type == null ? null : Type.GetType(column.Type);
+				if (!column.Editable)
+					grid.Cols[c].AllowEditing = false;
 			}
 		}
 

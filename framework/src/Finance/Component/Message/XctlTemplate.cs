@@ -39,6 +39,8 @@ namespace Finance.Component.Message
 			public string Caption, Type, Format;
 			public int Width;
 			public bool Visible;
+			/// <summary>False: the column's cells are read-only (editable="false").</summary>
+			public bool Editable;
 		}
 
 		public readonly List<Item> Items = new List<Item>();
@@ -93,6 +95,7 @@ namespace Finance.Component.Message
 							Format = Attribute(col, "format"),
 							Width = col.HasAttribute("width") ? int.Parse(col.GetAttribute("width")) : 75,
 							Visible = col.GetAttribute("visible") != "false",
+							Editable = col.GetAttribute("editable") != "false",
 						});
 					template.Items.Add(item);
 				}

@@ -24,6 +24,7 @@ namespace RALDATEC.BzPlus.Main
 			{ "10119901", "FaultyBankInquiryForm", "장애은행조회" },
 			{ "11200201", "bz11200201", "자유입출식 예금 거래내역조회" },
 			{ "120900201", "bz120900201", "통합사회보험료 납부취소" },
+			{ "20600101", "bz20600101", "전화요금 납부" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 		};
 
@@ -124,14 +125,17 @@ namespace RALDATEC.BzPlus.Main
 		}
 
 		/// <summary>
-		/// Opens an inbox item (목록번호, 업무타입, 업무명, 요청자, 요청일시, 상태, 구분, 취소) in its unit's
-		/// approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user, else to look.
+		/// Opens an inbox item (목록번호, 업무타입, 업무명, 요청자, 요청일시, 상태, 구분, 취소[, its business type])
+		/// in its unit's approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user,
+		/// else to look. The dialog's 업무타입 is the item's business type, or the unit when it has none.
 		/// </summary>
 		public void OpenApproval(string[] item)
 		{
 			Hashtable h = new Hashtable();
 			h["SerialNo"] = item[0];
 			h["업무타입"] = item[1];
+			if (item.Length > 8 && item[8] != "")
+				h["업무타입"] = item[8];
 			h["SubTitle"] = item[2];
 			h["CurrStatus"] = item[7] == "1" ? "AcceptCancel" : "Accept";
 			h["ViewStatus"] = item[6] == "결재대기" ? "CancelExec" : "View";
