@@ -36,6 +36,7 @@ namespace Finance.Component.Log { }
 namespace Finance.Component.Sca { }
 namespace Finance.Component.Transaction { }
 namespace Finance.Control.Grid { }
+namespace Finance.Control.Propagation { }
 namespace Finance.DataControl { }
 namespace Finance.Func { }
 namespace Finance.XComm.XFIComIF.FC02800 { }
@@ -47,6 +48,8 @@ namespace RALDATEC.BzPlus.Comm.Ctl.Grid.Column { }
 namespace RALDATEC.BzPlus.Comm.Ctl.System { }
 namespace RALDATEC.BzPlus.Comm.Entity { }
 namespace RALDATEC.BzPlus.Comm.Interface { }
+namespace RALDATEC.BzPlus.Comm.centercutfx { }
+namespace RALDATEC.BzPlus.Comm.controls { }
 namespace RALDATEC.BzPlus.CommIF { }
 namespace RALDATEC.BzPlus.Common { }
 namespace RALDATEC.BzPlus.Report { }
@@ -71,6 +74,7 @@ namespace SHBN11001 { }
 namespace SHBdbCommon { }
 namespace SharpUI.Common { }
 namespace SharpUI.Windows.Forms { }
+namespace Shbesbobject { }
 namespace fxBzComm.fxBzTool { }
 namespace fxBzComm.fxBzUnit.fxBzMsgFunction.DAO { }
 namespace fxBzComm.fxBzUnit.fxBzMsgFunction.MsgObject.fxBzXctlConst { }

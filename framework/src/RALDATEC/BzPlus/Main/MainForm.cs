@@ -32,6 +32,7 @@ namespace RALDATEC.BzPlus.Main
 			{ "60200203", "bz60200203", "전자방식외담대 할인실행" },
 			{ "60200303", "bz60200203", "구매론 할인실행" },
 			{ "60200403", "bz60200203", "B2B구매론 할인실행" },
+			{ "20600101", "bz20600101", "전화요금 납부" },
 			{ "RemittanceSmsNoticeForm", "RemittanceSmsNoticeForm", "송금알림 서비스" },
 			{ "MerchantInquiryForm", "MerchantInquiryForm", "가맹점조회" },
 			{ "510205", "DepositHistoryForm", "입금내역조회" },
@@ -135,15 +136,18 @@ namespace RALDATEC.BzPlus.Main
 		}
 
 		/// <summary>
-		/// Opens an inbox item (목록번호, 업무타입, 업무명, 요청자, 요청일시, 상태, 구분, 취소) in its unit's
-		/// approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user (its sub title
-		/// is then "승인실행"), else to look.
+		/// Opens an inbox item (목록번호, 업무타입, 업무명, 요청자, 요청일시, 상태, 구분, 취소[, its business type])
+		/// in its unit's approval dialog, "bz" + unit + "Sub": to approve or reject when it waits for the user
+		/// (its sub title is then "승인실행"), else to look. The dialog's 업무타입 is the item's business type,
+		/// or the unit when it has none.
 		/// </summary>
 		public void OpenApproval(string[] item)
 		{
 			Hashtable h = new Hashtable();
 			h["SerialNo"] = item[0];
 			h["업무타입"] = item[1];
+			if (item.Length > 8 && item[8] != "")
+				h["업무타입"] = item[8];
 			h["SubTitle"] = item[6] == "결재대기" ? "승인실행" : item[2];
 			h["CurrStatus"] = item[7] == "1" ? "AcceptCancel" : "Accept";
 			h["ViewStatus"] = item[6] == "결재대기" ? "CancelExec" : "View";
