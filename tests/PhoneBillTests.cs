@@ -58,8 +58,9 @@ namespace BzPlus.Tests
 					Bank.Find<Button>(dialog, "btnConfirmExec").PerformClick();
 					Bank.OnDialog<bz20600201ReceiptInquiry>(r =>
 					{
-						foreach (ListViewItem item in Bank.Find<ListView>(r, "lvReceipt").Items)
-							receipt.Add(item.Text + "=" + item.SubItems[1].Text);
+						C1FlexGrid grid = Bank.Find<C1FlexGrid>(r, "grdLargeShow");
+						for (int row = 0; row < grid.Rows.Count; row++)
+							receipt.Add(grid.GetDataDisplay(row, 0) + "=" + grid.GetDataDisplay(row, 1));
 						Bank.Find<Button>(r, "skinPrint").PerformClick();
 					});
 					Bank.Find<Button>(dialog, "pictureConfirm").PerformClick();
