@@ -236,5 +236,13 @@ namespace BzPlus.Tests
 				Assert.Single(bank.Printed());
 			}
 		}
+
+		/// <summary>004's report, which nothing runs, loads its layout (the sections and controls it casts).</summary>
+		[Fact]
+		public void UnrunReportLoadsItsLayout()
+		{
+			RALDATEC.ValsaFen.Unit.Report.ActiveReport1 report = new RALDATEC.ValsaFen.Unit.Report.ActiveReport1();
+			Assert.NotNull(report.Sections["GroupFooter1"]);
+		}
 	}
 }
