@@ -127,9 +127,15 @@ namespace C1.Win.C1FlexGrid
 				AfterEdit(this, new RowColEventArgs(editRow, editCol));
 		}
 
-		/// <summary>A press on an editable cell edits it; a press on a cell's image is a press on a button.</summary>
+		/// <summary>A press on a cell makes it the cursor cell; a press on an editable cell edits it; a press on a
+		/// cell's image is a press on a button.</summary>
 		void EditOnPress(MouseEventArgs e)
 		{
+			if (e.Button == MouseButtons.Left && MouseRow >= Rows.Fixed && MouseCol >= 0)
+			{
+				Row = MouseRow;
+				Col = MouseCol;
+			}
 			if (e.Button == MouseButtons.Left && AllowEditing && MouseRow >= Rows.Fixed && MouseCol >= 0 && Cols[MouseCol].AllowEditing
 				&& GetCellImage(MouseRow, MouseCol) == null)
 				StartEditing(MouseRow, MouseCol);

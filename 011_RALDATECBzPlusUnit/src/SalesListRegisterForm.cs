@@ -1423,8 +1423,8 @@ namespace RALDATEC.BzPlus.Unit
             // treat "0" as a list that has not been saved yet.
             if (!hts.Contains("출력구분") || hts["출력구분"].ToString() == "신규")
             {
-                base.ResetAll();
                 FxMsgMgr.SetValue("#작업종류", "신규");
+                InitControls();
                 FxMsgMgr.SetValue("#목록번호", "0");
                 return;
             }
@@ -1539,7 +1539,7 @@ namespace RALDATEC.BzPlus.Unit
                     object isChecked = this.c1FlexGridTransList.GetData(iRow, "선택");
                     if (isChecked == null)
                     {
-                        c1FlexGridTransList.SetData(iRow, 1, false);
+                        c1FlexGridTransList.SetData(iRow, 0, false);
                         continue;
                     }
                     if ((bool)isChecked == true)
@@ -2062,7 +2062,7 @@ namespace RALDATEC.BzPlus.Unit
                     }
                 }
             }
-            base.Exec();
+            Exec();
         }
 
         private void btnApprove_Click(object sender, EventArgs e)
@@ -2508,7 +2508,7 @@ namespace RALDATEC.BzPlus.Unit
                 object isChecked = this.c1FlexGridTransList.GetData(iRow, "선택");
                 if (isChecked == null)
                 {
-                    c1FlexGridTransList.SetData(iRow, 1, false);
+                    c1FlexGridTransList.SetData(iRow, 0, false);
                     continue;
                 }
                 if ((bool)isChecked == true)

@@ -10,7 +10,7 @@ using Finance.Component.Forms;
 
 namespace RALDATEC.BzPlus.Unit
 {
-	public class bz160100610Pop : RALDATEC.BzPlus.Comm.BzPlusUnitForm {
+	public partial class bz160100603Pop : RALDATEC.BzPlus.Comm.BzPlusUnitForm {
 		private CompanyStruct _companyStruct;
 		/// <summary>
 		/// 가맹점(업체)조회 팝업화면 리턴정보
@@ -52,7 +52,7 @@ namespace RALDATEC.BzPlus.Unit
 		private System.Windows.Forms.Label lblMsg;
 		private System.Windows.Forms.Panel panel17;
 
-		public bz160100610Pop() {
+		public bz160100603Pop() {
 			// Windows 디자이너 필수 호출입니다.
 			InitializeComponent();
 
@@ -91,7 +91,7 @@ namespace RALDATEC.BzPlus.Unit
 		/// </summary>
 		private void InitializeComponent()
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(bz160100610Pop));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(bz160100603Pop));
 			this.panel13 = new System.Windows.Forms.Panel();
 			this.panel15 = new System.Windows.Forms.Panel();
 			this.panel16 = new System.Windows.Forms.Panel();

@@ -3,6 +3,7 @@ namespace ActiveReports.ExportFilters { }
 namespace BF.CausewaySDK { }
 namespace BTCI { }
 namespace Belbevex.SmartFund.ServiceLayer { }
+namespace BizComm { }
 namespace BizRule { }
 namespace BtComLib { }
 namespace BzPlus.Lib.Util { }
@@ -31,6 +32,7 @@ namespace Finance.Component.Exceptions { }
 namespace Finance.Component.Forms { }
 namespace Finance.Component.Function { }
 namespace Finance.Component.Help { }
+namespace Finance.Component.Helper { }
 namespace Finance.Component.Html { }
 namespace Finance.Component.Log { }
 namespace Finance.Component.Sca { }

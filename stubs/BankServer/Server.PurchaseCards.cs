@@ -34,17 +34,23 @@ namespace BankServer
 				MessageXml.Write(response, fields[i, 0], fields[i, 1]);
 		}
 
-		/// <summary>520705: the buying companies: 번호, 업체명, 카드번호, 사업자번호, 결제은행, 결제계좌번호, 업체사용번호.</summary>
+		/// <summary>520705: the buying companies: 업체목록 with 번호, 업체명, 카드번호, 사업자번호, 결제은행, 결제계좌번호,
+		/// 업체사용번호; and 구매업체조회, in the order the card lookup popup reads: 번호, 업체명, 카드번호, 업체사용번호,
+		/// 사업자번호, 결제계좌번호.</summary>
 		void BuyerList(Hashtable request, XmlElement response)
 		{
 			List<string[]> list = new List<string[]>();
+			List<string[]> lookup = new List<string[]>();
 			foreach (XmlElement b in Data.SelectNodes("/bank/buyers/buyer"))
 			{
 				XmlElement bank = (XmlElement)Data.SelectSingleNode("/bank/banks/bank[@code='" + b.GetAttribute("bank") + "']");
 				list.Add(new[] { (list.Count + 1).ToString(), b.GetAttribute("name"), b.GetAttribute("card"), b.GetAttribute("bizno"),
 					bank == null ? b.GetAttribute("bank") : bank.GetAttribute("name"), b.GetAttribute("account"), b.GetAttribute("usenum") });
+				lookup.Add(new[] { list.Count.ToString(), b.GetAttribute("name"), b.GetAttribute("card"), b.GetAttribute("usenum"),
+					b.GetAttribute("bizno"), b.GetAttribute("account") });
 			}
 			MessageXml.Write(response, "업체목록", list.ToArray());
+			MessageXml.Write(response, "구매업체조회", lookup.ToArray());
 			MessageXml.Write(response, "총건수", list.Count.ToString());
 		}
 

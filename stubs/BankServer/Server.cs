@@ -49,6 +49,11 @@ namespace BankServer
 				{ "520706", RegisterUseNumbers },
 				{ "520707", MerchantInquiry },
 				{ "520710", DepositHistory },
+				{ "XDA000_판매목록등록", SaveSalesList },
+				{ "XDA000_판매목록상세조회", SalesListDetail },
+				{ "200006", RegistrationCheck },
+				{ "910202", ExecuteList },
+				{ "520702", ProcessingResults },
 				{ "520200", Partners },
 				{ "520206", ExecuteDiscount },
 				{ "520207", LoanAccount },
@@ -124,7 +129,8 @@ namespace BankServer
 				request.LoadXml(requestXml);
 				string code = request.DocumentElement.GetAttribute("code");
 				Action<Hashtable, XmlElement> transaction;
-				if (!transactions.TryGetValue(code.Split('_')[0], out transaction))
+				// a transaction by its whole code (the XDA000 service names its query after it), else by the code before '_'
+				if (!transactions.TryGetValue(code, out transaction) && !transactions.TryGetValue(code.Split('_')[0], out transaction))
 					throw new Refusal("E9999", "처리할 수 없는 거래입니다. (" + code + ")");
 				Hashtable fields = MessageXml.ReadAll(request.DocumentElement);
 				lock (Data)

@@ -154,20 +154,6 @@ namespace RALDATEC.BzPlus.Comm
 				button.Visible = button.Name == "btnConfirmClose";
 		}
 
-		/// <summary>Shows what an error code of the server means.</summary>
-		public void ErrorCodeInquiry(string code)
-		{
-			try
-			{
-				FxMsgMgr.SetValue("#조회오류코드", code);
-				Exec("trans.jsp", "Xctl.900003_오류코드조회_Req.xml", "Xctl.900003_오류코드조회_Res.xml", "Xctl.900003_오류코드조회_Test.xml");
-				FxMainForm.DispMessage("[" + code + "] " + FxMsgMgr.GetValue("#오류내용"));
-			}
-			catch (BzPlusException)
-			{
-			}
-		}
-
 		/// <summary>The inputs to show for currStatus / viewStatus.</summary>
 		protected virtual EnumConfirmInputs SetConfirmInputVisible(EnumConfirmInputs inputs)
 		{

@@ -36,6 +36,8 @@ namespace RALDATEC.BzPlus.Main
 			{ "MerchantInquiryForm", "MerchantInquiryForm", "가맹점조회" },
 			{ "510205", "DepositHistoryForm", "입금내역조회" },
 			{ "160100611", "bz160100611", "업체사용번호등록" },
+			{ "160100603", "SalesListRegisterForm", "판매내역등록" },
+			{ "160100604", "TransactionResultForm", "처리결과조회" },
 		};
 
 		/// <summary>A unit's title from the list, or its code when it is not listed.</summary>
@@ -228,10 +230,13 @@ namespace RALDATEC.BzPlus.Main
 				unit.FxMainForm = this;
 				unit.FxMsgMgr = new MessageManager(vars);
 				unit.FormInitialize();
-				unit.InitData(param ?? new Hashtable());
 			}
+			// A unit that is shown takes its data once it is loaded: its Load sets the screen's first
+			// values (판매내역등록 dates today), which the data it is opened with goes over.
 			if (show)
 				form.Show();
+			if (unit != null)
+				unit.InitData(param ?? new Hashtable());
 			return form;
 		}
 

@@ -18,9 +18,10 @@ namespace Finance.Component.Message.ControlProviders
 			return picker.Value.ToString(string.IsNullOrEmpty(picker.CustomFormat) ? "yyyy-MM-dd" : picker.CustomFormat);
 		}
 
+		/// <summary>Takes a date, with or without its time ("2026-12-14 23:59:59").</summary>
 		public override void SetValue(object ctl, object value)
 		{
-			((DateTimePicker)ctl).Text = Convert.ToString(value);
+			((DateTimePicker)ctl).Value = DateTime.Parse(Convert.ToString(value), System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		public override void GetXmlData(object ctl, XmlElement xNode)
