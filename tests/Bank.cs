@@ -97,6 +97,7 @@ namespace BzPlus.Tests
 		public static void OnDialog<T>(Action<T> act, string typeName = null) where T : Form
 		{
 			Timer timer = new Timer { Interval = 50 };
+			waiting.Add(timer);
 			timer.Tick += delegate
 			{
 				foreach (Form form in Application.OpenForms)
@@ -117,8 +118,14 @@ namespace BzPlus.Tests
 			OnDialog<Form>(box => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick(), "MessageBoxForm");
 		}
 
+		/// <summary>The dialogs a test waits for: those that never opened stop with the test.</summary>
+		static readonly List<Timer> waiting = new List<Timer>();
+
 		public void Dispose()
 		{
+			foreach (Timer timer in waiting)
+				timer.Dispose();
+			waiting.Clear();
 			foreach (Form form in new ArrayList(Application.OpenForms))
 				form.Dispose();
 			Shell.Dispose();

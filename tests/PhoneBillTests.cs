@@ -28,6 +28,15 @@ namespace BzPlus.Tests
 			Bank.Find<TextBox>(form, "textBoxTelNo2").Text = prefix;
 			Bank.Find<TextBox>(form, "textBoxTelNo3").Text = last;
 			Bank.Click(form, "pictureBoxInquire1");
+			PickExecuteNow(form);
+		}
+
+		/// <summary>The screen opens with 결재상신 showing: the user picks the execute-now line (즉시실행).</summary>
+		static void PickExecuteNow(Form form)
+		{
+			ComboBox lines = Bank.Find<ComboBox>(form, "cboApproveList");
+			lines.SelectedIndex = -1;
+			lines.SelectedIndex = 0;
 		}
 
 		/// <summary>Picks the withdrawal account 110-123-456789 with its password.</summary>
@@ -142,6 +151,7 @@ namespace BzPlus.Tests
 			{
 				bz20600101 form = bank.Open<bz20600101>("20600101");
 				Bank.Click(form, "pictureBoxCancel");
+				PickExecuteNow(form);
 				Assert.Equal(2, Grid(form).Rows.Count);
 				Bank.ClickCell(Grid(form), 1, 0);
 				string payer = null, due = null, result = null;
