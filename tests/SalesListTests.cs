@@ -308,9 +308,16 @@ namespace BzPlus.Tests
 				bank.Shell.LoadInbox();
 				ListViewItem item = Bank.Find<ListView>(bank.Shell, "lvInbox").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "판매내역등록");
 				string[] shown = null;
-				Bank.OnDialog<bz160100603Sub>(sub => shown = new[] { Text(sub, "txtListNm"), Text(sub, "lblTotalCnt"), Text(sub, "lblTotalAmt"), (string)Grid(sub)[1, 6] });
+				Bank.OnDialog<bz160100603Sub>(sub =>
+				{
+					shown = new[] { Text(sub, "txtListNm"), Text(sub, "lblTotalCnt"), Text(sub, "lblTotalAmt"), (string)Grid(sub)[1, 6] };
+					Bank.ClickCell(Grid(sub), 0, 0);
+					Set(sub, "txtConfirmPassword", "1234");
+					Bank.Click(sub, "btnConfirmApprove");
+				});
 				bank.Shell.OpenApproval((string[])item.Tag);
 				Assert.Equal(new[] { "결재 판매", "1건", "700,000원", "A003" }, shown);
+				Assert.Equal("06", List(bank, "4").GetAttribute("status"));
 
 				SalesListRegisterForm again = (SalesListRegisterForm)bank.Shell.CreateUnitFormFamilly("bz160100603", "160100603",
 					new Hashtable { { "출력구분", "수정" }, { "목록번호", "3" }, { "처리일자", Day(0) }, { "업무타입", "52071" } }, true);

@@ -98,7 +98,7 @@ namespace RALDATEC.BzPlus.Comm
 				AddAction("btnConfirmExec", "실행", "17");
 			else if (currStatus == "Direct" && viewStatus == "Submit")
 				AddAction("btnConfirmSubmit", "결재상신", "02");
-			else if (currStatus.StartsWith("Accept") && viewStatus == "CancelExec" && (inputs & EnumConfirmInputs.confirm) != 0)
+			else if (currStatus.StartsWith("Accept") && viewStatus == "CancelExec")
 			{
 				Button reject = new Button { Name = "btnConfirmReject", Text = "반려", AutoSize = true };
 				reject.Click += delegate { Reject(); };

@@ -8,7 +8,8 @@ namespace RALDATEC.BzPlus.Comm
 	{
 		/// <summary>The withdrawal account.</summary>
 		Account = 1,
-		/// <summary>The approver's [승인] [반려] buttons.</summary>
+		/// <summary>The [승인] [반려] choice: the dialogs take it away where they ask for no approval (the base
+		/// shows those buttons in the inbox's approving view only).</summary>
 		confirm = 2,
 		/// <summary>The confirmation password.</summary>
 		ConfirmPassWord = 4,
