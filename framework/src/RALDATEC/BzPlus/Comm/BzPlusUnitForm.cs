@@ -9,7 +9,7 @@ namespace RALDATEC.BzPlus.Comm
 	/// <summary>
 	/// The base of every unit screen: the title, the toolbar that SetSkin lays out, the client area that the
 	/// unit's designer fills, and the unit's message (FxMsgMgr) and main program (FxMainForm).
-	/// The main program creates a unit, hands it both, calls FormInitialize, then InitData.
+	/// The main program creates a unit, hands it both, calls FormInitialize, shows it, then InitData.
 	/// </summary>
 	public partial class BzPlusUnitForm : Form
 	{

@@ -209,11 +209,11 @@ namespace RALDATEC.BzPlus.Main
 			for (int i = 0; i < Units.GetLength(0); i++)
 				if ("bz" + Units[i, 0] == className)
 					className = Units[i, 1];
-			// The remittance screen that opens the SMS notice is not part of this program: opened from
-			// here, the notice tells of the customer's latest remittance that the session holds.
 			// The discount execution serves three services; it learns which from its data.
 			if (param == null && className == "bz60200203")
 				param = new Hashtable { { "호출서비스코드", code } };
+			// The remittance screen that opens the SMS notice is not part of this program: opened from
+			// here, the notice tells of the customer's latest remittance that the session holds.
 			if (param == null && className == "RemittanceSmsNoticeForm")
 			{
 				param = new Hashtable();
