@@ -47,10 +47,7 @@ namespace BankServer
 
 		XmlElement ApprovalItem(Hashtable request)
 		{
-			XmlElement item = (XmlElement)Data.SelectSingleNode("/bank/approvals/item[@no='" + request["목록번호"] + "']");
-			if (item == null)
-				throw new Refusal("E0204", "결재목록이 없습니다. (" + request["목록번호"] + ")");
-			return item;
+			return Required(Data, "/bank/approvals/item[@no='" + request["목록번호"] + "']", "E0204", "결재목록이 없습니다. (" + request["목록번호"] + ")");
 		}
 
 		/// <summary>The approver whose turn it is, of an item that waits; null when none.</summary>

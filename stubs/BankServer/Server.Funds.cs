@@ -22,10 +22,7 @@ namespace BankServer
 
 		XmlElement Holding(string number)
 		{
-			XmlElement holding = (XmlElement)Data.SelectSingleNode("/bank/funds/holding[@no='" + number.Replace("-", "").Trim() + "' and @status='active']");
-			if (holding == null)
-				throw new Refusal("E1301", "투자신탁 계좌가 없습니다. (" + number + ")");
-			return holding;
+			return Required(Data, "/bank/funds/holding[@no='" + number.Replace("-", "").Trim() + "' and @status='active']", "E1301", "투자신탁 계좌가 없습니다. (" + number + ")");
 		}
 
 		XmlElement Product(string code)

@@ -34,23 +34,16 @@ namespace BankServer
 				decimal total = 0;
 				foreach (string item in TaxItems)
 				{
-					if (Won(fields, item) % 10 != 0)
+					if (Number(fields[item]) % 10 != 0)
 						throw new Refusal("E1534", item + "는 10원 단위로 납부하십시오.");
-					total += Won(fields, item);
+					total += Number(fields[item]);
 				}
-				if (Won(fields, "본세") <= 0 || total != Won(fields, "납부금액"))
+				if (Number(fields["본세"]) <= 0 || total != Number(fields["납부금액"]))
 					throw new Refusal("E1535", "납부금액이 세액의 합계와 다릅니다.");
 				Withdraw(Account(new Hashtable { { "계좌번호", fields["출금계좌번호"] } }), total, "국세", number);
 				MessageXml.Write(answer, "납부일자", DateTime.Today.ToString("yyyy-MM-dd"));
 				MessageXml.Write(answer, "납부시간", DateTime.Now.ToString("HH:mm:ss"));
 			});
-		}
-
-		/// <summary>An amount of the request in won; 0 when it is empty.</summary>
-		static decimal Won(Hashtable fields, string name)
-		{
-			string text = Convert.ToString(fields[name]);
-			return text == "" ? 0 : decimal.Parse(text, CultureInfo.InvariantCulture);
 		}
 	}
 }

@@ -11,11 +11,6 @@ namespace BankServer
 {
 	public partial class Server
 	{
-		static string DaysBefore(XmlElement element, string attribute)
-		{
-			return DateTime.Today.AddDays(-int.Parse(element.GetAttribute(attribute))).ToString("yyyy-MM-dd");
-		}
-
 		/// <summary>520707: the merchant's limits; 매입금액 is what the bank bought and is not yet due.</summary>
 		void MerchantInquiry(Hashtable request, XmlElement response)
 		{
@@ -92,8 +87,8 @@ namespace BankServer
 					continue;
 				XmlElement buyer = Buyer(d.GetAttribute("card"));
 				list.Add(new[] { (list.Count + 1).ToString(), buyer.GetAttribute("card"), buyer.GetAttribute("usenum"), buyer.GetAttribute("name"),
-					DaysBefore(d, "sold"), d.GetAttribute("amount"), d.GetAttribute("kind"), d.GetAttribute("slip"), DaysBefore(d, "due"),
-					DaysBefore(d, "days"), d.GetAttribute("paid"), d.GetAttribute("content") });
+					Day(d, "sold", -1, "yyyy-MM-dd"), d.GetAttribute("amount"), d.GetAttribute("kind"), d.GetAttribute("slip"), Day(d, "due", -1, "yyyy-MM-dd"),
+					Day(d, "days", -1, "yyyy-MM-dd"), d.GetAttribute("paid"), d.GetAttribute("content") });
 			}
 			MessageXml.Write(response, "입금내역조회", list.ToArray());
 		}

@@ -25,10 +25,7 @@ namespace BankServer
 
 		XmlElement Payment(Hashtable request)
 		{
-			XmlElement payment = (XmlElement)Data.SelectSingleNode("/bank/insurance/payment[@id='" + request["원거래전문번호"] + "']");
-			if (payment == null)
-				throw new Refusal("E1520", "납부내역이 없습니다.");
-			return payment;
+			return Required(Data, "/bank/insurance/payment[@id='" + request["원거래전문번호"] + "']", "E1520", "납부내역이 없습니다.");
 		}
 
 		/// <summary>
