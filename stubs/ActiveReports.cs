@@ -540,46 +540,53 @@ namespace DataDynamics.ActiveReports
 		}
 	}
 
-	public class SectionCollection : IEnumerable<Section>
+	/// <summary>Items in the order they were added, found by position or by name.</summary>
+	public class NamedCollection<T> : IEnumerable<T> where T : class
 	{
-		private readonly List<Section> items = new List<Section>();
+		private readonly List<T> items = new List<T>();
+		private readonly Func<T, string> nameOf;
+
+		protected NamedCollection(Func<T, string> nameOf)
+		{
+			this.nameOf = nameOf;
+		}
 
 		public int Count
 		{
 			get { return items.Count; }
 		}
 
-		public Section this[int index]
+		public T this[int index]
 		{
 			get { return items[index]; }
 		}
 
-		/// <summary>The section of that name, or null if the layout has none.</summary>
-		public Section this[string name]
+		/// <summary>The item of that name, or null if there is none.</summary>
+		public T this[string name]
 		{
 			get
 			{
-				foreach (Section section in items)
+				foreach (T item in items)
 				{
-					if (section.Name == name)
+					if (nameOf(item) == name)
 					{
-						return section;
+						return item;
 					}
 				}
 				return null;
 			}
 		}
 
-		public void Add(Section section)
+		public void Add(T item)
 		{
-			if (section == null)
+			if (item == null)
 			{
-				throw new ArgumentNullException("section");
+				throw new ArgumentNullException("item");
 			}
-			items.Add(section);
+			items.Add(item);
 		}
 
-		public IEnumerator<Section> GetEnumerator()
+		public IEnumerator<T> GetEnumerator()
 		{
 			return items.GetEnumerator();
 		}
@@ -587,6 +594,14 @@ namespace DataDynamics.ActiveReports
 		IEnumerator IEnumerable.GetEnumerator()
 		{
 			return items.GetEnumerator();
+		}
+	}
+
+	/// <summary>The sections of a report; a name the layout does not have finds null.</summary>
+	public class SectionCollection : NamedCollection<Section>
+	{
+		public SectionCollection() : base(section => section.Name)
+		{
 		}
 	}
 
@@ -642,53 +657,11 @@ namespace DataDynamics.ActiveReports
 	{
 	}
 
-	public class ControlCollection : IEnumerable<ARControl>
+	/// <summary>The controls of a section; a name the section does not have finds null.</summary>
+	public class ControlCollection : NamedCollection<ARControl>
 	{
-		private readonly List<ARControl> items = new List<ARControl>();
-
-		public int Count
+		public ControlCollection() : base(control => control.Name)
 		{
-			get { return items.Count; }
-		}
-
-		public ARControl this[int index]
-		{
-			get { return items[index]; }
-		}
-
-		/// <summary>The control of that name, or null if the section has none.</summary>
-		public ARControl this[string name]
-		{
-			get
-			{
-				foreach (ARControl control in items)
-				{
-					if (control.Name == name)
-					{
-						return control;
-					}
-				}
-				return null;
-			}
-		}
-
-		public void Add(ARControl control)
-		{
-			if (control == null)
-			{
-				throw new ArgumentNullException("control");
-			}
-			items.Add(control);
-		}
-
-		public IEnumerator<ARControl> GetEnumerator()
-		{
-			return items.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return items.GetEnumerator();
 		}
 	}
 
