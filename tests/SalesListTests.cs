@@ -297,7 +297,7 @@ namespace BzPlus.Tests
 				Assert.Equal("판매내역등록이 정상적으로 처리되었습니다.", Send(form, "btnConfirmExec"));
 				Assert.Equal(new[] { "06", "", "C0103" }, new[] { List(bank, "3").GetAttribute("status") }.Concat(List(bank, "3").SelectNodes("sale/@error").Cast<XmlNode>().Select(n => n.Value)));
 				Assert.Equal(1, Grid(form).Rows.Count);
-				Assert.Equal("[160100602] 화면은 이 프로그램에 설치되어 있지 않습니다.", bank.Shell.Messages[0]);
+				Assert.Equal(new[] { "[160100602] 화면은 이 프로그램에 설치되어 있지 않습니다." }, bank.Shell.Messages.ToArray());
 
 				Set(form, "txtListNm", "결재 판매");
 				EnterRow(form, "9410110022330002", "700000", "A003", 30);

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using RALDATEC.BzPlus.Comm;
 using RALDATEC.BzPlus.Unit;
 using Xunit;
@@ -16,8 +17,10 @@ namespace BzPlus.Tests
 				Assert.Equal("bz10119901", form.Name);
 				Assert.True(form.Visible);
 
-				Assert.Null(bank.Shell.CreateUnitForm("99999999", null, true));
-				Assert.Contains("설치되어 있지 않습니다", bank.Shell.Messages[0]);
+				Bank.Find<TextBox>(bank.Shell, "txtUnitCode").Text = "99999999";
+				Bank.Click(bank.Shell, "btnOpen");
+				Assert.Equal(new[] { "[99999999] 화면은 이 프로그램에 설치되어 있지 않습니다." }, bank.Shell.Messages.ToArray());
+				Assert.Throws<BzPlusException>(() => bank.Shell.CreateUnitForm("99999999", null, true));
 			}
 		}
 

@@ -21,7 +21,8 @@ namespace RALDATEC.BzPlus.Comm
 			ClientSize = new Size(1000, 700);
 			StartPosition = FormStartPosition.CenterParent;
 			pnClientAreaBk.Size = new Size(1000, 615);
-			pnUnitFormCommon1.Location = new Point(700, 0);
+			// the toolbar holds its three buttons (the popup's own holds two)
+			pnUnitFormCommon1.Bounds = new Rectangle(700, 0, 300, 30);
 			Panel pnClientArea = new Panel();
 			pnClientArea.Location = new Point(0, 32);
 			pnClientArea.Size = new Size(1000, 583);

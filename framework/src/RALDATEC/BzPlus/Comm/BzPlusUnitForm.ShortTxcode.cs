@@ -13,7 +13,7 @@ namespace RALDATEC.BzPlus.Comm
 			{
 				Button button = new Button { Name = "short" + code, Text = Main.MainForm.TitleOf(code), AutoSize = true };
 				string unit = code;
-				button.Click += delegate { FxMainForm.CreateUnitForm(unit); };
+				button.Click += delegate { ((Main.MainForm)FxMainForm).OpenUnit(unit); };
 				pnSkinButtons.Controls.Add(button);
 			}
 		}

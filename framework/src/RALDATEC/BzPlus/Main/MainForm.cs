@@ -74,7 +74,7 @@ namespace RALDATEC.BzPlus.Main
 			Label lblCode = new Label { Text = "화면번호", Location = new Point(12, 15), AutoSize = true };
 			txtUnitCode = new TextBox { Name = "txtUnitCode", Location = new Point(80, 12), Width = 160 };
 			Button btnOpen = new Button { Name = "btnOpen", Text = "열기", Location = new Point(250, 10) };
-			btnOpen.Click += delegate { CreateUnitForm(txtUnitCode.Text.Trim()); };
+			btnOpen.Click += delegate { OpenUnit(txtUnitCode.Text.Trim()); };
 			AcceptButton = btnOpen;
 			lvUnits = new ListView
 			{
@@ -92,7 +92,7 @@ namespace RALDATEC.BzPlus.Main
 			lvUnits.ItemActivate += delegate
 			{
 				if (lvUnits.SelectedItems.Count > 0)
-					CreateUnitForm(lvUnits.SelectedItems[0].Text);
+					OpenUnit(lvUnits.SelectedItems[0].Text);
 			};
 			Label lblInbox = new Label { Text = "결재함", Location = new Point(12, 360), AutoSize = true };
 			Button btnInbox = new Button { Name = "btnInbox", Text = "새로고침", Location = new Point(80, 354) };
@@ -153,11 +153,12 @@ namespace RALDATEC.BzPlus.Main
 			h["SubTitle"] = item[6] == "결재대기" ? "승인실행" : item[2];
 			h["CurrStatus"] = item[7] == "1" ? "AcceptCancel" : "Accept";
 			h["ViewStatus"] = item[6] == "결재대기" ? "CancelExec" : "View";
-			BzPlusApproveForm dialog = CreateUnitFormFamilly("bz" + item[1] + "Sub", item[1], h, false) as BzPlusApproveForm;
-			if (dialog == null)
-				return;
+			BzPlusApproveForm dialog = null;
 			try
 			{
+				dialog = CreateUnitFormFamilly("bz" + item[1] + "Sub", item[1], h, false) as BzPlusApproveForm;
+				if (dialog == null)
+					return;
 				dialog.ProcConfirmSetView(h);
 				dialog.ShowDialog(this);
 			}
@@ -168,7 +169,8 @@ namespace RALDATEC.BzPlus.Main
 			{
 				ErrorMessage(ex);
 			}
-			dialog.Dispose();
+			if (dialog != null)
+				dialog.Dispose();
 			LoadInbox();
 		}
 
@@ -191,6 +193,19 @@ namespace RALDATEC.BzPlus.Main
 			return vars;
 		}
 
+		/// <summary>Opens a unit from the shell's list, its code box, the command line or a unit's shortcut
+		/// button; a unit that cannot be opened has said why.</summary>
+		public void OpenUnit(string code)
+		{
+			try
+			{
+				CreateUnitForm(code);
+			}
+			catch (BzPlusException)
+			{
+			}
+		}
+
 		public object CreateUnitForm(string code)
 		{
 			return CreateUnitForm(code, null, true);
@@ -203,7 +218,8 @@ namespace RALDATEC.BzPlus.Main
 		}
 
 		/// <summary>Creates a unit's form by its class name, or by its designer Name "bz" + code for a listed
-		/// unit whose class is named otherwise.</summary>
+		/// unit whose class is named otherwise. A unit that this program does not hold is told of and thrown
+		/// as BzPlusException, as Exec does with a refusal.</summary>
 		public object CreateUnitFormFamilly(string className, string code, Hashtable param, bool show)
 		{
 			for (int i = 0; i < Units.GetLength(0); i++)
@@ -224,8 +240,9 @@ namespace RALDATEC.BzPlus.Main
 			Type type = FindFormType(className);
 			if (type == null)
 			{
-				DispMessage("[" + code + "] 화면은 이 프로그램에 설치되어 있지 않습니다.");
-				return null;
+				string message = "[" + code + "] 화면은 이 프로그램에 설치되어 있지 않습니다.";
+				DispMessage(message);
+				throw new BzPlusException(code, message);
 			}
 			Form form = (Form)Activator.CreateInstance(type);
 			BzPlusUnitForm unit = form as BzPlusUnitForm;

@@ -16,7 +16,7 @@ namespace RALDATEC.BzPlus.Main
 			MainForm.ConfigFolder = ConfigurationManager.AppSettings["ConfigFolder"];
 			MainForm shell = new MainForm(ConfigurationManager.AppSettings["ServerUrl"], ConfigurationManager.AppSettings["User"]);
 			if (args.Length > 0)
-				shell.Shown += delegate { shell.CreateUnitForm(args[0]); };
+				shell.Shown += delegate { shell.OpenUnit(args[0]); };
 			Application.Run(shell);
 		}
 	}
