@@ -83,6 +83,13 @@ namespace BzPlus.Tests
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
+		/// <summary>Picks the approval line of that name, as the user does in the unit's combo.</summary>
+		public static void PickLine(Control form, string name, string combo = "cboApproveList")
+		{
+			ComboBox lines = Find<ComboBox>(form, combo);
+			lines.SelectedIndex = lines.Items.IndexOf(name);
+		}
+
 		/// <summary>Moves the mouse onto a grid's cell and presses it.</summary>
 		public static void ClickCell(C1FlexGrid grid, int row, int col)
 		{

@@ -89,6 +89,7 @@ namespace BzPlus.Tests
 			using (Bank bank = new Bank())
 			{
 				bz60200203 form = Open(bank);
+				Bank.PickLine(form, "즉시실행");
 				Ask(form.c1FlexGridTransList, 1, 0, "3000000");
 				string count = null, sum = null, result = null, code = null;
 				bool notice = false;
@@ -151,7 +152,7 @@ namespace BzPlus.Tests
 			using (Bank bank = new Bank())
 			{
 				bz60200203 form = Open(bank);
-				Bank.Find<ComboBox>(form, "cboApproveList").SelectedIndex = 1;
+				Assert.Equal("팀장 결재", Bank.Find<ComboBox>(form, "cboApproveList").Text);
 				Assert.False(Bank.Find<Control>(form, "pictureBoxExec").Visible);
 				Ask(form.c1FlexGridTransList, 1, 0, "5000000");
 				Ask(form.c1FlexGridTransList, 2, 0, "3300000");

@@ -129,6 +129,7 @@ namespace BzPlus.Tests
 				Assert.Equal("수익증권약관", Tab(form));
 				Agree(form);
 				Assert.Equal("신규입력", Tab(form));
+				Bank.PickLine(form, "즉시실행");
 				Input(form);
 				string account = null;
 				Confirm("btnConfirmExec", dialog => account = Bank.Find<Control>(dialog, "lblSinguAcountNo").Text);
@@ -298,6 +299,7 @@ namespace BzPlus.Tests
 			using (Bank bank = new Bank())
 			{
 				FundAccountSetupForm form = InputTab(bank);
+				Bank.PickLine(form, "즉시실행");
 				Bank.Find<Button>(form, "ubtExecute").PerformClick();
 				Input(form);
 				Bank.Find<TextBox>(form, "txtSctAccNumConfirm4").Text = "4322";
@@ -321,7 +323,6 @@ namespace BzPlus.Tests
 			using (Bank bank = new Bank())
 			{
 				FundAccountSetupForm form = InputTab(bank);
-				Bank.Find<ComboBox>(form, "cboApproveList").SelectedIndex = 1;
 				Input(form);
 				Confirm("btnConfirmSubmit", dialog => { });
 				Bank.Find<Button>(form, "ubtApprove").PerformClick();

@@ -58,6 +58,7 @@ namespace BzPlus.Tests
 		{
 			FundRedemptionForm form = bank.Open<FundRedemptionForm>("13800101");
 			Bank.ClickCell(Holdings(form), 1, 11);
+			Bank.PickLine(form, "즉시실행");
 			Bank.Find<ComboBox>(form, "cboPayAccNum3").SelectedIndex = 1;
 			Bank.Find<TextBox>(form, "txtMoney3").Text = amount;
 			Bank.Find<TextBox>(form, "txtSctPayAccNum3").Text = password;
@@ -110,6 +111,7 @@ namespace BzPlus.Tests
 			{
 				FundRedemptionForm form = bank.Open<FundRedemptionForm>("13800101");
 				Bank.ClickCell(Holdings(form), 1, 12);
+				Bank.PickLine(form, "즉시실행", "cboApproveList2");
 				Bank.Find<ComboBox>(form, "cboDrawType4").SelectedIndex = 2;
 				Bank.Find<TextBox>(form, "lblOutMoney4").Text = "1000000";
 				Bank.Find<Button>(form, "ubtInquiry4").PerformClick();
@@ -135,6 +137,7 @@ namespace BzPlus.Tests
 			{
 				FundRedemptionForm form = bank.Open<FundRedemptionForm>("13800101");
 				Bank.ClickCell(Holdings(form), 2, 12);
+				Bank.PickLine(form, "즉시실행", "cboApproveList2");
 				Bank.Find<ComboBox>(form, "cboDrawType4").SelectedIndex = 3;
 				Bank.Find<Button>(form, "ubtInquiry4").PerformClick();
 				Assert.Equal(5, Bank.Find<TabControl>(form, "tabControl1").SelectedIndex);

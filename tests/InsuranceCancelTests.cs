@@ -64,6 +64,7 @@ namespace BzPlus.Tests
 			using (Bank bank = new Bank())
 			{
 				bz120900201 form = OpenDetail(bank);
+				Bank.PickLine(form, "즉시실행");
 				Assert.True(Bank.Find<Control>(form, "pictureExec").Visible);
 				bool result = false;
 				Bank.OnDialog<bz120900201Sub>(dialog =>
@@ -87,6 +88,7 @@ namespace BzPlus.Tests
 			using (Bank bank = new Bank())
 			{
 				bz120900201 form = OpenDetail(bank);
+				Bank.PickLine(form, "즉시실행");
 				Bank.OnDialog<bz120900201Sub>(dialog =>
 				{
 					Bank.Find<TextBox>(dialog, "txtConfirmPassword").Text = "0000";
@@ -106,13 +108,14 @@ namespace BzPlus.Tests
 			{
 				bz120900201 form = OpenDetail(bank);
 				ComboBox lines = Bank.Find<ComboBox>(form, "cboApproveList");
-				Assert.Equal(new object[] { "즉시실행", "팀장 결재", "팀장-대표 결재" }, new ArrayList(lines.Items).ToArray());
-				lines.SelectedIndex = 2;
+				Assert.Equal(new object[] { "팀장 결재", "팀장-대표 결재", "즉시실행" }, new ArrayList(lines.Items).ToArray());
+				Assert.Equal("팀장 결재", lines.Text);
 				Assert.False(Bank.Find<Control>(form, "pictureExec").Visible);
+				lines.SelectedIndex = 1;
 				Bank.Click(form, "btnApproveLineInq");
 				Assert.Equal("결재선 [팀장-대표 결재]\n김한빛 과장 → 이대표 대표", bank.Shell.Messages[0]);
 
-				lines.SelectedIndex = 1;
+				lines.SelectedIndex = 0;
 				string info = null;
 				Bank.OnDialog<bz120900201Sub>(dialog =>
 				{

@@ -41,6 +41,7 @@ namespace BzPlus.Tests
 			using (Bank bank = new Bank())
 			{
 				NationalTaxPaymentForm form = Enter(bank);
+				Bank.PickLine(form, "즉시실행");
 				Assert.Equal("1,100,000", Bank.Find<Control>(form, "btNumSum").Text);
 				string shown = null, info = null;
 				List<string> receipt = new List<string>();
@@ -79,7 +80,6 @@ namespace BzPlus.Tests
 			using (Bank bank = new Bank())
 			{
 				NationalTaxPaymentForm form = Enter(bank);
-				Bank.Find<ComboBox>(form, "cboApproveList").SelectedIndex = 1;
 				string info = null;
 				Bank.OnDialog<bz20300201Sub>(dialog =>
 				{

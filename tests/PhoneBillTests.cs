@@ -28,15 +28,13 @@ namespace BzPlus.Tests
 			Bank.Find<TextBox>(form, "textBoxTelNo2").Text = prefix;
 			Bank.Find<TextBox>(form, "textBoxTelNo3").Text = last;
 			Bank.Click(form, "pictureBoxInquire1");
-			PickExecuteNow(form);
 		}
 
-		/// <summary>The screen opens with 결재상신 showing: the user picks the execute-now line (즉시실행).</summary>
+		/// <summary>The screen opens, and comes back after a lookup, on the first approval line (팀장 결재, with
+		/// 결재상신 showing): the user picks the execute-now line.</summary>
 		static void PickExecuteNow(Form form)
 		{
-			ComboBox lines = Bank.Find<ComboBox>(form, "cboApproveList");
-			lines.SelectedIndex = -1;
-			lines.SelectedIndex = 0;
+			Bank.PickLine(form, "즉시실행");
 		}
 
 		/// <summary>Picks the withdrawal account 110-123-456789 with its password.</summary>
@@ -53,6 +51,7 @@ namespace BzPlus.Tests
 			{
 				bz20600101 form = bank.Open<bz20600101>("20600101");
 				LookUpPhone(form, "1234", "5678");
+				PickExecuteNow(form);
 				Assert.Equal("[012345678901]", Bank.Find<Label>(form, "lblElecNo").Text);
 				Assert.Equal(3, Grid(form).Rows.Count);
 				Assert.Equal("54,320", Grid(form).GetDataDisplay(1, 5));
@@ -121,6 +120,7 @@ namespace BzPlus.Tests
 			{
 				bz20600101 form = bank.Open<bz20600101>("20600101");
 				LookUpPhone(form, "1234", "5678");
+				PickExecuteNow(form);
 				Button exec = Bank.Find<Button>(form, "pictureExec");
 				exec.PerformClick();
 				Bank.Find<ComboBox>(form, "comboBoxAcctno").SelectedIndex = 1;
@@ -135,6 +135,7 @@ namespace BzPlus.Tests
 				exec.PerformClick();
 				Bank.Click(form, "pictureCancel");
 				LookUpPhone(form, "555", "1234");
+				PickExecuteNow(form);
 				EnterAccount(form, "1111");
 				exec.PerformClick();
 
@@ -174,11 +175,11 @@ namespace BzPlus.Tests
 			}
 		}
 
-		/// <summary>Submits what the second page holds to 팀장 결재 and approves it from the inbox; the dialog's
-		/// term label as the inbox shows it.</summary>
+		/// <summary>Submits what the second page holds to the line shown, 팀장 결재, and approves it from the inbox;
+		/// the dialog's term label as the inbox shows it.</summary>
 		static string SubmitAndApprove(Bank bank, Form form)
 		{
-			Bank.Find<ComboBox>(form, "cboApproveList").SelectedIndex = 1;
+			Assert.Equal("팀장 결재", Bank.Find<ComboBox>(form, "cboApproveList").Text);
 			Bank.ClickCell(Grid(form), 1, 0);
 			Bank.OnDialog<bz20600101Sub>(dialog =>
 			{

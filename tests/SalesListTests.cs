@@ -93,6 +93,8 @@ namespace BzPlus.Tests
 				Bank.Click(sub, button);
 				result = Text(sub, "label2").Trim();
 			});
+			if (button == "btnConfirmExec")
+				Bank.PickLine(form, "즉시실행");
 			Bank.Click(form, "btnApprove");
 			return result;
 		}
@@ -301,7 +303,7 @@ namespace BzPlus.Tests
 
 				Set(form, "txtListNm", "결재 판매");
 				EnterRow(form, "9410110022330002", "700000", "A003", 30);
-				Bank.Find<ComboBox>(form, "cboApproveList").SelectedIndex = 1;
+				Bank.PickLine(form, "팀장 결재");
 				Assert.Equal("결재상신이 완료되었습니다.", Send(form, "btnConfirmSubmit"));
 				Assert.Equal(new[] { "01", "5" }, new[] { List(bank, "4").GetAttribute("status"), List(bank, "4").GetAttribute("approval") });
 
