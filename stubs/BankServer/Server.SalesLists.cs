@@ -207,9 +207,9 @@ namespace BankServer
 		/// <summary>
 		/// 520702: the sales of the lists run whose processing date is from 조회시작일자 to 조회종료일자: 반송코드
 		/// (정상, the card company's return code, or 미처리 before the processing date), 처리일자, 카드번호,
-		/// 업체사용번호, 업체명, 내역구분 (its code without the leading zero), 거래금액, 매출번호, 판매일자, 만기일자,
-		/// 품목, 할인료 (what the bank keeps of an accepted sale until it is due, at the lists' rate a year) and
-		/// 할인이율; and 총건수.
+		/// 업체사용번호, 업체명, 내역구분 (as the list holds it, without the leading zero: "1.접수", which 011's
+		/// 재신청 reads back as "01.접수"), 거래금액, 매출번호, 판매일자, 만기일자, 품목, 할인료 (what the bank
+		/// keeps of an accepted sale until it is due, at the lists' rate a year) and 할인이율; and 총건수.
 		/// </summary>
 		void ProcessingResults(Hashtable request, XmlElement response)
 		{
