@@ -24,7 +24,7 @@ namespace BzPlus.Tests
 		/// <summary>The file that the next file question is answered with.</summary>
 		public string FileAnswer;
 
-		public TestShell(string serverUrl) : base(serverUrl, "hanbit01") { }
+		public TestShell(string serverUrl, string user = "hanbit01") : base(serverUrl, user) { }
 
 		protected override void ShowMessage(string message, MessageBoxIcon icon)
 		{
@@ -42,6 +42,7 @@ namespace BzPlus.Tests
 	{
 		public readonly BankServer.Server Server;
 		public readonly TestShell Shell;
+		readonly string url;
 		/// <summary>A folder of this test's own: the printer's pages and saved files go here.</summary>
 		public readonly string Folder = Path.Combine(Path.GetTempPath(), "bzplus-test-" + Guid.NewGuid().ToString("N"));
 
@@ -53,10 +54,16 @@ namespace BzPlus.Tests
 			probe.Stop();
 			Server = new BankServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bank-data.xml"));
 			Server.Start(port);
-			Shell = new TestShell("http://127.0.0.1:" + port + "/");
+			Shell = new TestShell(url = "http://127.0.0.1:" + port + "/");
 			Directory.CreateDirectory(Folder);
 			PrinterDevice.Printer.Folder = Path.Combine(Folder, "prints");
 			MainForm.ConfigFolder = Path.Combine(Folder, "config");
+		}
+
+		/// <summary>Another user's shell on the same server (its forms end with the test's).</summary>
+		public TestShell SignIn(string user)
+		{
+			return new TestShell(url, user);
 		}
 
 		/// <summary>The pages printed so far.</summary>

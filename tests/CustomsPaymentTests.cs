@@ -10,7 +10,7 @@ namespace BzPlus.Tests
 	public class CustomsPaymentTests
 	{
 		[Fact]
-		public void TheScreenOpensWithItsTabsAndCheckBoxGrids()
+		public void TheScreenOpensWithItsTabsAndCheckBoxGridsAndHasNothingToPrint()
 		{
 			using (Bank bank = new Bank())
 			{
@@ -20,6 +20,10 @@ namespace BzPlus.Tests
 				Assert.Equal(3, tabs.TabPages.Count);
 				foreach (string name in new[] { "c1FlexGrid1", "c1FlexGrid2" })
 					Assert.Equal(CheckEnum.Unchecked, Bank.Find<C1FlexGrid>(form, name).GetCellCheck(0, 0));
+
+				Bank.Click(form, "skinPrint");
+				Assert.Equal(new[] { "출력할 데이타가 없습니다." }, bank.Shell.Messages.ToArray());
+				Assert.Empty(bank.Printed());
 			}
 		}
 	}

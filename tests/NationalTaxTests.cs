@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using C1.Win.C1FlexGrid;
@@ -74,12 +75,22 @@ namespace BzPlus.Tests
 			}
 		}
 
+		/// <summary>Approves the open dialog with the approver's password: its result text, and whether it offers
+		/// the receipt.</summary>
+		static string Approve(Form dialog, string password)
+		{
+			Bank.Find<TextBox>(dialog, "txtConfirmPassword").Text = password;
+			Bank.Find<Button>(dialog, "btnConfirmApprove").PerformClick();
+			return Bank.Find<Label>(dialog, "labelSubmitInfo").Text + " " + Bank.Find<Control>(dialog, "pictureConfirm").Visible;
+		}
+
 		[Fact]
-		public void ASubmittedPaymentIsApprovedFromTheInbox()
+		public void ASubmittedPaymentIsPaidOnceBothApproversApprove()
 		{
 			using (Bank bank = new Bank())
 			{
 				NationalTaxPaymentForm form = Enter(bank);
+				Bank.PickLine(form, "팀장-대표 결재");
 				string info = null;
 				Bank.OnDialog<bz20300201Sub>(dialog =>
 				{
@@ -99,15 +110,18 @@ namespace BzPlus.Tests
 				{
 					name = Bank.Find<Control>(dialog, "lblNabujaName").Text;
 					kind = Bank.Find<Control>(dialog, "labelGubun").Text;
-					Bank.Find<TextBox>(dialog, "txtConfirmPassword").Text = "1234";
-					Bank.Find<Button>(dialog, "btnConfirmApprove").PerformClick();
-					info = Bank.Find<Label>(dialog, "labelSubmitInfo").Text;
+					info = Approve(dialog, "1234");
 				});
 				bank.Shell.OpenApproval((string[])inbox.Items[2].Tag);
+				Assert.Equal(new[] { "주식회사 한빛상사", "1.확정분자납", "정상적으로 부분승인되었습니다. 다음 승인자가 승인해야합니다 False" }, new[] { name, kind, info });
+				Assert.Equal("90000", LastTransaction(bank).GetAttribute("out"));
 
-				Assert.Equal(new[] { "주식회사 한빛상사", "1.확정분자납", "정상적으로 처리완료되었습니다." }, new[] { name, kind, info });
+				TestShell chief = bank.SignIn("hanbit09");
+				ListViewItem waiting = Bank.Find<ListView>(chief, "lvInbox").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "국세 입력납부");
+				Bank.OnDialog<bz20300201Sub>(dialog => info = Approve(dialog, "9999"));
+				chief.OpenApproval((string[])waiting.Tag);
+				Assert.Equal("정상적으로 처리완료되었습니다. True", info);
 				Assert.Equal("1100000", LastTransaction(bank).GetAttribute("out"));
-				Assert.Equal("처리완료", inbox.Items[2].SubItems[4].Text);
 			}
 		}
 

@@ -10,8 +10,8 @@ namespace RALDATEC.BzPlus.Comm
 	/// (CurrStatus "Direct"; ViewStatus "Exec" runs the transaction now, "Submit" submits it for
 	/// approval); the main program's inbox opens it with ProcConfirmSetView (CurrStatus "Accept", or
 	/// "AcceptCancel" for a cancellation; ViewStatus "CancelExec" when the user may approve or reject it,
-	/// "View" only to look). Its buttons call ProcCommonExec(title, submit) with "17" run or approve, "07"
-	/// approve a cancellation, "02" submit; [반려] rejects the item.
+	/// "View" only to look). Its buttons call ProcCommonExec(title, submit) with "17" run now, "07" an
+	/// approver's approval, "02" submit; [반려] rejects the item.
 	/// </summary>
 	public partial class BzPlusApproveForm : BzPlusUnitFormPopUp
 	{
@@ -103,7 +103,7 @@ namespace RALDATEC.BzPlus.Comm
 				Button reject = new Button { Name = "btnConfirmReject", Text = "반려", AutoSize = true };
 				reject.Click += delegate { Reject(); };
 				actions.Controls.Add(reject);
-				AddAction("btnConfirmApprove", "승인", currStatus == "AcceptCancel" ? "07" : "17");
+				AddAction("btnConfirmApprove", "승인", "07");
 			}
 		}
 

@@ -202,8 +202,14 @@ namespace RALDATEC.BzPlus.Comm
 			PrintPages(report.Render().ConvertAll(page => (Image)page));
 		}
 
+		/// <summary>Prints the pages; with none, says there is nothing to print, as the units' own checks do.</summary>
 		void PrintPages(System.Collections.Generic.List<Image> pages)
 		{
+			if (pages.Count == 0)
+			{
+				FxMainForm.DispMessage("출력할 데이타가 없습니다.");
+				return;
+			}
 			System.Collections.Generic.List<string> files = PrinterDevice.Printer.Print(FxName ?? Text, pages);
 			FxMainForm.DispMessage("인쇄되었습니다 (" + files.Count + "쪽): " + System.IO.Path.GetDirectoryName(files[0]));
 		}
