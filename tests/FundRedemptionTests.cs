@@ -82,6 +82,22 @@ namespace BzPlus.Tests
 		}
 
 		[Fact]
+		public void DepositIconIsClickedOnScreenAfterScrollingSideways()
+		{
+			using (Bank bank = new Bank())
+			{
+				FundRedemptionForm form = bank.Open<FundRedemptionForm>("13800101");
+				C1FlexGrid grid = Holdings(form);
+				Assert.True(grid.GetCellRect(1, 11).Right > grid.ClientSize.Width);
+				HScrollBar bar = grid.Controls.OfType<HScrollBar>().Single();
+				bar.Value = bar.Maximum;
+				Assert.True(grid.GetCellRect(1, 11).Right <= grid.ClientSize.Width);
+				Bank.ClickCell(grid, 1, 11);
+				Assert.Equal(1, Bank.Find<TabControl>(form, "tabControl1").SelectedIndex);
+			}
+		}
+
+		[Fact]
 		public void DepositInputIsCheckedBeforeAnything()
 		{
 			using (Bank bank = new Bank())
