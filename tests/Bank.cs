@@ -60,7 +60,7 @@ namespace BzPlus.Tests
 			MainForm.ConfigFolder = Path.Combine(Folder, "config");
 		}
 
-		/// <summary>Another user's shell on the same server (its forms end with the test's).</summary>
+		/// <summary>Another user's shell on the same server.</summary>
 		public TestShell SignIn(string user)
 		{
 			return new TestShell(url, user);

@@ -116,10 +116,12 @@ namespace BzPlus.Tests
 				Assert.Equal(new[] { "주식회사 한빛상사", "1.확정분자납", "정상적으로 부분승인되었습니다. 다음 승인자가 승인해야합니다 False" }, new[] { name, kind, info });
 				Assert.Equal("90000", LastTransaction(bank).GetAttribute("out"));
 
-				TestShell chief = bank.SignIn("hanbit09");
-				ListViewItem waiting = Bank.Find<ListView>(chief, "lvInbox").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "국세 입력납부");
-				Bank.OnDialog<bz20300201Sub>(dialog => info = Approve(dialog, "9999"));
-				chief.OpenApproval((string[])waiting.Tag);
+				using (TestShell chief = bank.SignIn("hanbit09"))
+				{
+					ListViewItem waiting = Bank.Find<ListView>(chief, "lvInbox").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "국세 입력납부");
+					Bank.OnDialog<bz20300201Sub>(dialog => info = Approve(dialog, "9999"));
+					chief.OpenApproval((string[])waiting.Tag);
+				}
 				Assert.Equal("정상적으로 처리완료되었습니다. True", info);
 				Assert.Equal("1100000", LastTransaction(bank).GetAttribute("out"));
 			}
