@@ -30,13 +30,6 @@ namespace BzPlus.Tests
 			Bank.Click(form, "pictureBoxInquire1");
 		}
 
-		/// <summary>The screen opens, and comes back after a lookup, on the first approval line (팀장 결재, with
-		/// 결재상신 showing): the user picks the execute-now line.</summary>
-		static void PickExecuteNow(Form form)
-		{
-			Bank.PickLine(form, "즉시실행");
-		}
-
 		/// <summary>Picks the withdrawal account 110-123-456789 with its password.</summary>
 		static void EnterAccount(Form form, string password)
 		{
@@ -51,7 +44,7 @@ namespace BzPlus.Tests
 			{
 				bz20600101 form = bank.Open<bz20600101>("20600101");
 				LookUpPhone(form, "1234", "5678");
-				PickExecuteNow(form);
+				Bank.PickLine(form, "즉시실행");
 				Assert.Equal("[012345678901]", Bank.Find<Label>(form, "lblElecNo").Text);
 				Assert.Equal(3, Grid(form).Rows.Count);
 				Assert.Equal("54,320", Grid(form).GetDataDisplay(1, 5));
@@ -120,7 +113,7 @@ namespace BzPlus.Tests
 			{
 				bz20600101 form = bank.Open<bz20600101>("20600101");
 				LookUpPhone(form, "1234", "5678");
-				PickExecuteNow(form);
+				Bank.PickLine(form, "즉시실행");
 				Button exec = Bank.Find<Button>(form, "pictureExec");
 				exec.PerformClick();
 				Bank.Find<ComboBox>(form, "comboBoxAcctno").SelectedIndex = 1;
@@ -135,7 +128,7 @@ namespace BzPlus.Tests
 				exec.PerformClick();
 				Bank.Click(form, "pictureCancel");
 				LookUpPhone(form, "555", "1234");
-				PickExecuteNow(form);
+				Bank.PickLine(form, "즉시실행");
 				EnterAccount(form, "1111");
 				exec.PerformClick();
 
@@ -152,7 +145,7 @@ namespace BzPlus.Tests
 			{
 				bz20600101 form = bank.Open<bz20600101>("20600101");
 				Bank.Click(form, "pictureBoxCancel");
-				PickExecuteNow(form);
+				Bank.PickLine(form, "즉시실행");
 				Assert.Equal(2, Grid(form).Rows.Count);
 				Bank.ClickCell(Grid(form), 1, 0);
 				string payer = null, due = null, result = null;
