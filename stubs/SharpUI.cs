@@ -16,6 +16,13 @@ namespace DataDynamics.SharpUI.Input
 
 	public class UiLabel : System.Windows.Forms.Label, ISupportInitialize
 	{
+		/// <summary>Leaves a margin at the text's end, as the control does: a value drawn flush right under Mono
+		/// loses its last pixels to the neighbour that overlaps the label's edge.</summary>
+		public UiLabel()
+		{
+			Padding = new System.Windows.Forms.Padding(0, 0, 3, 0);
+		}
+
 		public new DataDynamics.Shared.UiFlatStyle FlatStyle { get; set; }
 
 		public UiSimpleControlStyles Styles { get; set; }

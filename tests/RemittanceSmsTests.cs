@@ -30,17 +30,16 @@ namespace BzPlus.Tests
 		}
 
 		[Fact]
-		public void AnEmptyNumberIsRefused()
+		public void AnEmptyNumberIsRefusedOnceAndTheOpeningSaysNothing()
 		{
 			using (Bank bank = new Bank())
 			{
 				RemittanceSmsNoticeForm form = bank.Open<RemittanceSmsNoticeForm>("RemittanceSmsNoticeForm");
 				Bank.Find<TextBox>(form, "txtReceiveTel1").Text = "";
-				Bank.Find<TextBox>(form, "txtReceiveTel2").Text = "";
 				Bank.Find<Button>(form, "btnSend").PerformClick();
 
 				Assert.Null(bank.Server.Data.SelectSingleNode("/bank/sms/message"));
-				Assert.Contains("받는분 전화번호를 확인하십시오.", bank.Shell.Messages[bank.Shell.Messages.Count - 1]);
+				Assert.Equal(new[] { "[E1901] 받는분 전화번호를 확인하십시오." }, bank.Shell.Messages.ToArray());
 			}
 		}
 	}

@@ -215,11 +215,14 @@ namespace BankServer
 			MessageXml.Write(response, "통장사본출력", account.GetAttribute("copy"));
 		}
 
-		/// <summary>100019: sends a remittance SMS notice, recorded under /bank/sms.</summary>
+		/// <summary>100019: sends a remittance SMS notice, recorded under /bank/sms. The screen's opening call
+		/// carries no numbers and no text: it is answered with nothing sent.</summary>
 		void RemittanceSms(Hashtable request, XmlElement response)
 		{
 			string to = Convert.ToString(request["받는분전화번호"]), from = Convert.ToString(request["보내는분전화번호"]);
 			string text = Convert.ToString(request["문자내용"]);
+			if (to == "" && from == "" && text == "")
+				return;
 			if (!IsPhoneNumber(to))
 				throw new Refusal("E1901", "받는분 전화번호를 확인하십시오.");
 			if (!IsPhoneNumber(from))

@@ -12,38 +12,97 @@ namespace RALDATEC.BzPlus.Comm
 	{
 		const int PageWidth = 794, PageHeight = 1123, Margin = 40, RowHeight = 22;
 
+		/// <summary>
+		/// Draws the rows as plain A4 pages, a line a row. Each run of rows with the same number of cells is a table
+		/// whose columns are as wide as their widest text (a column with no text takes no room); where a table does
+		/// not fit an upright page the pages lie sideways, and where it does not fit that either, the font shrinks.
+		/// </summary>
 		public static List<Image> Pages(string title, List<string[]> rows)
 		{
 			List<Image> pages = new List<Image>();
-			Graphics g = null;
-			int y = PageHeight;
-			using (Font font = new Font(FontFamilyWithHangul(), 9F))
-			using (Font titleFont = new Font(FontFamilyWithHangul(), 14F, FontStyle.Bold))
+			FontFamily family = FontFamilyWithHangul();
+			float size = 9F;
+			int pageWidth = PageWidth, pageHeight = PageHeight;
+			List<float[]> widths = ColumnWidths(rows, family, size);
+			for (float widest = Widest(widths); widest > pageWidth - 2 * Margin && size > 4F; widest = Widest(widths))
 			{
-				foreach (string[] row in rows)
+				if (pageWidth == PageWidth)
 				{
-					if (y + RowHeight > PageHeight - Margin)
+					pageWidth = PageHeight;
+					pageHeight = PageWidth;
+					continue;
+				}
+				size = size * (pageWidth - 2 * Margin) / widest - 0.1F;
+				widths = ColumnWidths(rows, family, size);
+			}
+			Graphics g = null;
+			int y = pageHeight;
+			using (StringFormat oneLine = new StringFormat(StringFormatFlags.NoWrap))
+			using (Font font = new Font(family, size))
+			using (Font titleFont = new Font(family, 14F, FontStyle.Bold))
+			{
+				for (int r = 0; r < rows.Count; r++)
+				{
+					if (y + RowHeight > pageHeight - Margin)
 					{
 						if (g != null) g.Dispose();
-						Bitmap page = new Bitmap(PageWidth, PageHeight);
+						Bitmap page = new Bitmap(pageWidth, pageHeight);
 						pages.Add(page);
 						g = Graphics.FromImage(page);
 						g.Clear(Color.White);
 						g.DrawString(title, titleFont, Brushes.Black, Margin, Margin);
 						y = Margin + 40;
 					}
-					int width = (PageWidth - 2 * Margin) / row.Length;
-					for (int c = 0; c < row.Length; c++)
+					float x = Margin;
+					for (int c = 0; c < rows[r].Length; c++)
 					{
-						RectangleF cell = new RectangleF(Margin + c * width, y, width, RowHeight);
-						g.DrawRectangle(Pens.Gray, cell.X, cell.Y, cell.Width, cell.Height);
-						g.DrawString(row[c], font, Brushes.Black, new RectangleF(cell.X + 3, cell.Y + 4, cell.Width - 6, cell.Height - 4));
+						float width = widths[r][c];
+						if (width == 0)
+							continue;
+						g.DrawRectangle(Pens.Gray, x, y, width, RowHeight);
+						g.DrawString(rows[r][c], font, Brushes.Black, new RectangleF(x + 4, y + 4, width - 5, RowHeight - 4), oneLine);
+						x += width;
 					}
 					y += RowHeight;
 				}
 				if (g != null) g.Dispose();
 			}
 			return pages;
+		}
+
+		/// <summary>The column widths of each row's table (a run of rows with as many cells): its widest text and a margin, 0 where no row has any.</summary>
+		static List<float[]> ColumnWidths(List<string[]> rows, FontFamily family, float size)
+		{
+			List<float[]> widths = new List<float[]>();
+			using (Bitmap bitmap = new Bitmap(1, 1))
+			using (Graphics g = Graphics.FromImage(bitmap))
+			using (Font font = new Font(family, size))
+			{
+				float[] table = null;
+				foreach (string[] row in rows)
+				{
+					if (table == null || table.Length != row.Length)
+						table = new float[row.Length];
+					for (int c = 0; c < row.Length; c++)
+						if (!string.IsNullOrWhiteSpace(row[c]))
+							table[c] = System.Math.Max(table[c], (float)System.Math.Ceiling(g.MeasureString(row[c], font).Width) + 10);
+					widths.Add(table);
+				}
+			}
+			return widths;
+		}
+
+		static float Widest(List<float[]> widths)
+		{
+			float widest = 0;
+			foreach (float[] table in widths)
+			{
+				float sum = 0;
+				foreach (float width in table)
+					sum += width;
+				widest = System.Math.Max(widest, sum);
+			}
+			return widest;
 		}
 
 		static FontFamily FontFamilyWithHangul()

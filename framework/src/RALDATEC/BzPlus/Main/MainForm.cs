@@ -299,9 +299,11 @@ namespace RALDATEC.BzPlus.Main
 			ShowMessage(ex.Message, MessageBoxIcon.Information);
 		}
 
+		/// <summary>Shows the error; a BzPlusException's refusal was shown already where it was thrown (Exec).</summary>
 		public void ErrorMessage(Exception ex)
 		{
-			ShowMessage(ex.Message, MessageBoxIcon.Error);
+			if (!(ex is BzPlusException))
+				ShowMessage(ex.Message, MessageBoxIcon.Error);
 		}
 
 		public void ErrorMessage(string message)
