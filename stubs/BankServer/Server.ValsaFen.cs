@@ -181,11 +181,14 @@ namespace BankServer
 					results.Add(DiscountRow(partner, receivable, amount, code, code == "00000000" ? "실행" : "오류"));
 				}
 				MessageXml.Write(answer, "처리결과", results.ToArray());
+				if (Convert.ToString(request["목록번호"]) != "")
+					MessageXml.Write(ApprovalItem(request), "처리결과", results.ToArray());
 			});
 		}
 
 		/// <summary>520213: an approval item of discounts with its rows, their state by the item's (신청, 실행,
-		/// 반려) and the item's processing error.</summary>
+		/// 반려) and the item's processing error; once executed, each row's own result (실행, 오류 with its
+		/// code), and 반려 for a row that the approver did not choose.</summary>
 		void DiscountApprovalDetail(Hashtable request, XmlElement response)
 		{
 			ApprovalDetail(request, response);
@@ -193,11 +196,13 @@ namespace BankServer
 			string state = item.GetAttribute("status") == "08" ? "반려" : item.GetAttribute("status") == "06" ? "실행" : "신청";
 			List<string[]> rows = new List<string[]>();
 			decimal total = 0;
+			string[][] done = (string[][])StoredRequest(item)["처리결과"];
 			foreach (string[] stored in (string[][])StoredRequest(item)["할인내역"])
 			{
 				string[] row = (string[])stored.Clone();
-				row[1] = item.GetAttribute("error");
-				row[2] = state;
+				string[] result = done == null ? null : Array.Find(done, r => r[3] == row[3]);
+				row[1] = result != null ? result[1] : item.GetAttribute("error");
+				row[2] = result != null ? result[2] : done != null ? "반려" : state;
 				total += Number(row[12]);
 				rows.Add(row);
 			}
