@@ -196,8 +196,9 @@ namespace BankServer
 			string state = item.GetAttribute("status") == "08" ? "반려" : item.GetAttribute("status") == "06" ? "실행" : "신청";
 			List<string[]> rows = new List<string[]>();
 			decimal total = 0;
-			string[][] done = (string[][])StoredRequest(item)["처리결과"];
-			foreach (string[] stored in (string[][])StoredRequest(item)["할인내역"])
+			Hashtable fields = StoredRequest(item);
+			string[][] done = (string[][])fields["처리결과"];
+			foreach (string[] stored in (string[][])fields["할인내역"])
 			{
 				string[] row = (string[])stored.Clone();
 				string[] result = done == null ? null : Array.Find(done, r => r[3] == row[3]);
