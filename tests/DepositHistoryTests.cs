@@ -181,7 +181,7 @@ namespace BzPlus.Tests
 		}
 
 		[Fact]
-		public void LargeViewShowsTheGridAndPrintsIt()
+		public void LargeViewShowsTheGridAndPrintsAndSavesIt()
 		{
 			using (Bank bank = new Bank())
 			{
@@ -193,12 +193,17 @@ namespace BzPlus.Tests
 					rows = grid.Rows.Count;
 					cols = grid.Cols.Count;
 					Bank.Find<Button>(large, "skinPrint").PerformClick();
+					bank.Shell.FileAnswer = Path.Combine(bank.Folder, "large.xlsx");
+					Bank.Find<Button>(large, "skinExcel").PerformClick();
 				});
 				Bank.Find<Button>(form, "btnLargeView").PerformClick();
 
 				Assert.Equal(11, rows);
 				Assert.Equal(10, cols);
 				Assert.Single(bank.Printed());
+				using (ZipArchive book = ZipFile.OpenRead(bank.Shell.FileAnswer))
+				using (StreamReader sheet = new StreamReader(book.GetEntry("xl/worksheets/sheet1.xml").Open()))
+					Assert.Contains("110123456789", sheet.ReadToEnd());
 			}
 		}
 

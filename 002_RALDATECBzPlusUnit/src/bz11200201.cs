@@ -1564,8 +1564,7 @@ namespace RALDATEC.BzPlus.Unit
                 //BIZPM-887
                 FxMsgMgr.SetValue("#계좌번호", this.g_Acctno);
                 // The stored account and bank name are what the enlarged view's print and excel
-                // templates read. They are only filled by a date-range query, so after only a
-                // recent or unposted query they stay empty.
+                // templates read. They are refreshed by every query for the selected account.
                 FxMsgMgr.SetValue("#은행", this.g_Bankname);
 
 				// Rendering both templates here fixes the Excel and Print XML to the current
@@ -1754,6 +1753,9 @@ namespace RALDATEC.BzPlus.Unit
                 FxMsgMgr.SetValue("#계좌번호", newAcct);
 
                 FxMsgMgr.SetValue("#결과코드", "");
+
+                this.g_Acctno = newAcct;
+                this.g_Bankname = FxMsgMgr.BuiltinFunc.GetFieldToken(this.cboAccountNum.Text, ":", 0).Trim();
 
                 // The continuation keys are cleared so that the first request starts from the
                 // beginning and does not resume an earlier paged result.
@@ -1993,7 +1995,9 @@ namespace RALDATEC.BzPlus.Unit
 
                 // The account and bank name are stored for the large view, which publishes them as
                 // "#계좌번호" and "#은행".
-                this.g_Acctno = FxMsgMgr.BuiltinFunc.GetFieldToken(this.cboAccountNum.Text, ":", 1).Trim();
+                this.g_Acctno = fxBzUnitFunctionProvider.GetNewAccount
+                    (FxMsgMgr.BuiltinFunc.GetFieldToken(this.cboAccountNum.Text, ":", 1),
+                      FxMsgMgr.GetValue("##예금계좌")).Trim();
                 this.g_Bankname = FxMsgMgr.BuiltinFunc.GetFieldToken(this.cboAccountNum.Text, ":", 0).Trim();
 
                 // Redraw is turned off during the paged fetch to avoid repainting after every
