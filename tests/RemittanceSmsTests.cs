@@ -40,6 +40,7 @@ namespace BzPlus.Tests
 
 				Assert.Null(bank.Server.Data.SelectSingleNode("/bank/sms/message"));
 				Assert.Equal(new[] { "[E1901] 받는분 전화번호를 확인하십시오." }, bank.Shell.Messages.ToArray());
+				Assert.False(Bank.Find<Control>(form, "panel3").Visible);
 			}
 		}
 	}

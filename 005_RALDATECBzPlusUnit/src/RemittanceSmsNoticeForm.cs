@@ -587,7 +587,14 @@ namespace RALDATEC.BzPlus.Unit
 		*/
 		private void btnSend_Click(object sender, System.EventArgs e)
 		{
-			SendSMS();
+			try
+			{
+				SendSMS();
+			}
+			catch( Exception)
+			{
+				return;
+			}
 			// btnOK has the same position as btnCancel, so hiding Send and Cancel lets OK take
 			// Cancel's place.
 			panel1.Visible = false;
@@ -633,6 +640,7 @@ namespace RALDATEC.BzPlus.Unit
 			catch( Exception ex)
 			{
 				FxMainForm.ErrorMessage(ex);
+				throw;
 			}
 		}
 		#endregion 
