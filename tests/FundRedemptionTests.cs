@@ -147,6 +147,25 @@ namespace BzPlus.Tests
 		}
 
 		[Fact]
+		public void FullRedemptionAfterAPartialInquiryAsksForNoAmount()
+		{
+			using (Bank bank = new Bank())
+			{
+				FundRedemptionForm form = bank.Open<FundRedemptionForm>("13800101");
+				Bank.ClickCell(Holdings(form), 1, 12);
+				Bank.PickLine(form, "즉시실행", "cboApproveList2");
+				Bank.Find<ComboBox>(form, "cboDrawType4").SelectedIndex = 2;
+				Bank.Find<TextBox>(form, "lblOutMoney4").Text = "1000000";
+				Bank.Find<Button>(form, "ubtInquiry4").PerformClick();
+				Bank.Find<Button>(form, "btnBefore3").PerformClick();
+				Bank.Find<ComboBox>(form, "cboDrawType4").SelectedIndex = 0;
+				Bank.Find<Button>(form, "ubtInquiry4").PerformClick();
+				Assert.Equal(3, Bank.Find<TabControl>(form, "tabControl1").SelectedIndex);
+				Assert.Equal("", Bank.Find<Control>(form, "lblOutMoney6").Text);
+			}
+		}
+
+		[Fact]
 		public void TerminationClosesTheHolding()
 		{
 			using (Bank bank = new Bank())

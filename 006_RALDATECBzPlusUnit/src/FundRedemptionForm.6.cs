@@ -104,6 +104,10 @@ namespace RALDATEC.BzPlus.Unit
                     {
                         this.lblOutMoney6.Text = this.lblOutMoney4.Text;
                     }
+                    else
+                    {
+                        this.lblOutMoney6.Text = string.Empty;
+                    }
 
                     // The inquiry fills the #지급항목/#지급내용 and #공제항목/#공제내용 values that the grid reads
                     // below.
