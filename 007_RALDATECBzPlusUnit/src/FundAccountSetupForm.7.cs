@@ -426,7 +426,7 @@ namespace RALDATEC.BzPlus.Unit
             }
 
             //조건검색일 경우 신규상품 추천여부가 조건에 맞지않는 것을 삭제한다
-            if ((SearchKind == "조건검색") && (cboInternetNew.SelectedText == "신규가능"))
+            if ((SearchKind == "조건검색") && (cboInternetNew.Text == "신규가능"))
             {
                 for (int i = c1FlexGridTransList.Rows.Count - 1; i > 0; i--)
                 {
