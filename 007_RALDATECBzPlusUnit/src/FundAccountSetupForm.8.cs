@@ -650,9 +650,10 @@ namespace RALDATEC.BzPlus.Unit
         //신규입력시 입력필드 초기화
         private void NewRegulation()
         {
-            // This assignment throws if the connected account list is empty; the guarded
-            // assignment further down would otherwise cover that case.
-            cboConnectedAcc4.SelectedIndex = 0;
+            // This assignment is skipped when the connected account list is empty, as is the
+            // guarded assignment further down.
+            if (cboConnectedAcc4.Items.Count > 0)
+                cboConnectedAcc4.SelectedIndex = 0;
             if (cboApproveList.Items.Count > 0)
             {
                 cboApproveList.SelectedIndex = 0;
@@ -695,9 +696,8 @@ namespace RALDATEC.BzPlus.Unit
             else if (tabControl1.SelectedTab == 상품세부정보)
             {
                 lblUnitFormCommonTitle.Text = "투자신탁 신규조회";
-                // This throws when the connected account combo has no items, because the selection
-                // is not guarded on this path.
-                cboConnectedAcc4.SelectedIndex = 0;
+                if (cboConnectedAcc4.Items.Count > 0)
+                    cboConnectedAcc4.SelectedIndex = 0;
             }
             else if (tabControl1.SelectedTab == 기간기준가조회)
             {
