@@ -2140,6 +2140,7 @@ namespace RALDATEC.BzPlus.Unit
         }
         private void ExecSub(string subTitle, string viewStatus)
         {
+            bool isDeleteSent = false;
             try
             {
                 #region 그리드 컨트롤
@@ -2186,13 +2187,13 @@ namespace RALDATEC.BzPlus.Unit
                 for (int iRow = this.c1FlexGridTransList.Rows.Fixed; iRow < this.c1FlexGridTransList.Rows.Count; iRow++)
                 {
                     // This cast assumes every check cell holds a bool. CheckGrid has already
-                    // validated the checked rows, and their amounts are cast straight to decimal
+                    // validated the checked rows, and their amounts are converted to decimal
                     // for the total.
                     if ((bool)this.c1FlexGridTransList.GetData(iRow, "선택") == false)
                     {
                         continue;
                     }
-                    decSum += (decimal)this.c1FlexGridTransList.GetData(iRow, "거래금액");
+                    decSum += Convert.ToDecimal(this.c1FlexGridTransList.GetData(iRow, "거래금액"));
                     nCnt++;
 
                 }
@@ -2249,6 +2250,7 @@ namespace RALDATEC.BzPlus.Unit
                 bz160100603SubForm.ProcConfirmSetDirect(ht);
                 if (bz160100603SubForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
+                    isDeleteSent = true;
                     // After a confirmed submission this screen resets to a new list and opens
                     // screen 160100602 with a reload flag.
                     InitData(new Hashtable());
@@ -2264,6 +2266,7 @@ namespace RALDATEC.BzPlus.Unit
                     // list number, the draft is reloaded so the screen shows the saved state.
                     if (bz160100603SubForm.MokrokNum.Length > 0)
                     {
+                        isDeleteSent = true;
                         try
                         {
                             FxMsgMgr.SetValue("#목록번호", bz160100603SubForm.MokrokNum);
@@ -2289,9 +2292,12 @@ namespace RALDATEC.BzPlus.Unit
             }
             finally
             {
-                // Pending deletions are cleared whatever the outcome. Rows already removed from
-                // the grid will not be sent for deletion again on a later submit.
-                _arDeleteData.Clear();
+                // Pending deletions are cleared once the sub form has submitted or saved them.
+                // Otherwise they are kept for a later save or submit.
+                if (isDeleteSent)
+                {
+                    _arDeleteData.Clear();
+                }
             }
         }
 
@@ -2408,6 +2414,10 @@ namespace RALDATEC.BzPlus.Unit
 
                 for (int j = 0; j < captionindex.Length; j++)
                 {
+                    if (captionindex[j] < 0)
+                    {
+                        continue;
+                    }
                     // Removes "%" and "^" from every imported value. For example, "12%34^" becomes
                     // "1234".
                     objects[captionindex[j]] = CvtSpecialKey(obj[i][j].ToString(), "%|^");
@@ -2450,13 +2460,16 @@ namespace RALDATEC.BzPlus.Unit
             ArrayList arraylist = new ArrayList();
             for (int i = 0; i < obj.Length; i++)
             {
+                int found = -1;
                 for (int j = 0; j < c1FlexGridTransList.Cols.Count; j++)
                 {
                     if (obj[i].ToString() == this.c1FlexGridTransList.Cols[j].Caption)
                     {
-                        arraylist.Add(j);
+                        found = j;
+                        break;
                     }
                 }
+                arraylist.Add(found);
             }
 
             return (int[])arraylist.ToArray(typeof(int));
