@@ -120,7 +120,7 @@ namespace BzPlus.Tests
 				Assert.Equal(3, Grid(form).Rows.Count);
 				Assert.Equal(new object[] { "1", "S0004", "2", "S0005" }, new[] { Grid(form)[1, 0], Grid(form)[1, 7], Grid(form)[2, 0], Grid(form)[2, 7] });
 				Assert.Equal("2", Text(form, "lblTotalCnt"));
-				Assert.Equal("15,246,000", Text(form, "lblTotalAmount"));
+				Assert.Equal("5,445,000", Text(form, "lblTotalAmount"));
 
 				days.SelectedIndex = 0;
 				Assert.Equal(7, Grid(form).Rows.Count);

@@ -771,12 +771,11 @@ namespace RALDATEC.BzPlus.Unit
 			Double dSum = 0;
 			Double dNum;
 			// 합계
-			foreach(DataRow dr in _dtList.Rows)
+			foreach(DataRowView dr in pDv)
 			{
-				// The total always sums every row of _dtList, never only the rows shown in pDv.
-				// With a processing date selected, the count label shows the filtered rows while
-				// the amount label still shows the total for the whole search. Values that do not
-				// parse as numbers are skipped, so an empty 거래금액 adds nothing.
+				// The total sums only the rows shown in pDv, so with a processing date selected
+				// both the count label and the amount label reflect the filtered rows. Values that
+				// do not parse as numbers are skipped, so an empty 거래금액 adds nothing.
 				if(Double.TryParse(dr["거래금액"].ToString(), System.Globalization.NumberStyles.Number, null, out dNum))
 					dSum += dNum;
 			}
