@@ -52,7 +52,7 @@ namespace RALDATEC.BzPlus.Unit
             // A string[][] can be read as object[] through array covariance, so each element is
             // cast back to string[] below.
             object[] rInit = (object[])pCompanyList;
-			for (int i = 0; i < rInit.Length-1; i++)
+			for (int i = 0; i < rInit.Length; i++)
 			{
 				string[] rItem = (string[])rInit[i];
 
