@@ -445,6 +445,7 @@ namespace RALDATEC.BzPlus.Unit
       this.lblErrCode.Size = new System.Drawing.Size(88, 13);
       this.lblErrCode.TabIndex = 127;
       this.lblErrCode.Text = "(에러코드)";
+      this.lblErrCode.Click += new System.EventHandler(this.lblErrCode_Click);
       // 
       // lblResultMessage
       // 
