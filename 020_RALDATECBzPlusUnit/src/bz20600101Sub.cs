@@ -795,29 +795,30 @@ namespace RALDATEC.BzPlus.Unit
 				string strNabgiNghugubun = ((string)FxMsgMgr.GetValue("#납기내후구분"));
 
 				// The due-date fields are filled only for a payment, and only for the classes A, B
-				// or C. For any other class they are left as they were. The values come from the
-				// labels filled in SetConfirmDataDirect, so that method must have run first.
+				// or C. For any other class they are left as they were. The dates come from the
+				// labels filled in SetConfirmDataDirect and the amounts from the message it loaded,
+				// so that method must have run first.
 				if(NabBu == "납부")
 				{
 					//납기내후구분 - A : 납기내 정상 / B : 납기내 연체 / C : 납기후 연체
 					if(strNabgiNghugubun == "A")
 					{
-						FxMsgMgr.SetValue("#납기후금액", lblNabbuAmount.Text);
-						FxMsgMgr.SetValue("#납기내금액", lblNabbuAmount.Text);
+						FxMsgMgr.SetValue("#납기후금액", (string)FxMsgMgr.GetValue("#납부금액"));
+						FxMsgMgr.SetValue("#납기내금액", (string)FxMsgMgr.GetValue("#납부금액"));
 						FxMsgMgr.SetValue("#납기후일자", lblNabbuTermDate.Text);
 						FxMsgMgr.SetValue("#납기내일자", lblNabbuTermDate.Text);
 					}
 					else if(strNabgiNghugubun == "B")
 					{
-						FxMsgMgr.SetValue("#납기후금액", lblNabbuAmount.Text);
-						FxMsgMgr.SetValue("#납기내금액", lblNabbuAmount.Text);
+						FxMsgMgr.SetValue("#납기후금액", (string)FxMsgMgr.GetValue("#납부금액"));
+						FxMsgMgr.SetValue("#납기내금액", (string)FxMsgMgr.GetValue("#납부금액"));
 						FxMsgMgr.SetValue("#납기후일자", lblNabbuTermDate.Text);
 						FxMsgMgr.SetValue("#납기내일자", lblNabbuTermDate.Text);
 					}
 					else if(strNabgiNghugubun == "C")
 					{
-						FxMsgMgr.SetValue("#납기후금액", lblNabbuAmount.Text);
-						FxMsgMgr.SetValue("#납기내금액", lblNabbuAmount.Text);
+						FxMsgMgr.SetValue("#납기후금액", (string)FxMsgMgr.GetValue("#납부금액"));
+						FxMsgMgr.SetValue("#납기내금액", (string)FxMsgMgr.GetValue("#납부금액"));
                         FxMsgMgr.SetValue("#납기후일자", lblNabbuTermDate.Text);
 						FxMsgMgr.SetValue("#납기내일자", lblNabbuTermDate.Text);
 					}
