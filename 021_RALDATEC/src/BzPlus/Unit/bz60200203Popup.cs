@@ -179,7 +179,7 @@ namespace RALDATEC.BzPlus.Unit
 			bzForm.FxMsgMgr.TransformFromXml(strRes, this, @"Xctl.SessionTime_Res.xml");
 			string Date = (bzForm.FxMsgMgr.GetValue("#세션타임","DelAllButNumber()|DelSpace()")).ToString();
             // Throws if the digits-only session value is shorter than 12 characters; IsShowPopup
-            // catches this, the close handler does not.
+            // and the close handler both catch this.
             return Date.Substring(0,12);
         }
 
@@ -220,7 +220,14 @@ namespace RALDATEC.BzPlus.Unit
 		{
             // A second session request is made on close, so the stored day is the server day at
             // close time, not at display time.
-            SaveToday(GetToday());
+			try
+			{
+				SaveToday(GetToday());
+			}
+			catch(Exception ex)
+			{
+				System.Console.WriteLine(ex.ToString());
+			}
 			base.Close();
 		}
 	}
