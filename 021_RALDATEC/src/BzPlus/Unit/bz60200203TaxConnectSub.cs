@@ -917,9 +917,8 @@ namespace RALDATEC.BzPlus.Unit
 
         private void pictureBoxInq_Click(System.Object sender, System.EventArgs e)
         {
-            // This throws if no business number is selected, and that happens before the try
-            // block, so the exception is not caught here.
-            FxMsgMgr.SetValue("#공급받는자사업자번호", cboProductCode.SelectedItem.ToString());
+            // If no business number is selected, an empty value is sent.
+            FxMsgMgr.SetValue("#공급받는자사업자번호", Convert.ToString(cboProductCode.SelectedItem));
             // Results are cleared before any validation, so a rejected date range still empties
             // the list.
             this.c1FlexGridTaxConnectList.Rows.Count = this.c1FlexGridTaxConnectList.Rows.Fixed;
