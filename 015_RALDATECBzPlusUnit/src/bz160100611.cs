@@ -373,6 +373,10 @@ namespace RALDATEC.BzPlus.Unit
 				ResetArray(items);
 				for(int j=0; j<TargetIdx.Length; j++)
 				{
+					if(TargetIdx[j] < 0)
+					{
+						continue;
+					}
 					// Imported cells have the characters % and ^ removed, and cells that are only
 					// whitespace become empty.
 					string v = CvtSpecialKey(obj[i][j].ToString(), "%|^");
@@ -428,13 +432,16 @@ namespace RALDATEC.BzPlus.Unit
 			ArrayList indexes = new ArrayList();
 			for(int i=0; i<obj.Length; i++)
 			{
+				int found = -1;
 				for(int j=0; j<c1FlexGridTransList.Cols.Count; j++)
 				{
 					if(obj[i].ToString() == c1FlexGridTransList.Cols[j].Caption)
 					{
-						indexes.Add(j);
+						found = j;
+						break;
 					}
 				}
+				indexes.Add(found);
 			}
 			return (int[])indexes.ToArray(typeof(int));
 		}
