@@ -1153,7 +1153,7 @@ namespace RALDATEC.BzPlus.Unit
                 // would load into the combo but could never be queried.
                 if ((gno.CompareTo("100") >= 0 && gno.CompareTo("161") <= 0) || gno.CompareTo("165") == 0)
                 {
-                    //BIZPM-1024 ok저축예금추가되면서 exec_output 버퍼 가변으로 인한 메모리 문제 개선
+                    //ok저축예금추가되면서 exec_output 버퍼 가변으로 인한 메모리 문제 개선
                     Account a = new Account(stList[i][2], stList[i][4], stList[i][1], stList[i][5], stList[i][3], "0");
 
                     // Adding the first item does not select it. The selection (and the query it
@@ -1561,7 +1561,6 @@ namespace RALDATEC.BzPlus.Unit
 
 				htPram.Add("SubTitle", "예금거래내역 조회내용");
 				htPram.Add("Grid", this.c1FlexGridTransList);
-                //BIZPM-887
                 FxMsgMgr.SetValue("#계좌번호", this.g_Acctno);
                 // The stored account and bank name are what the enlarged view's print and excel
                 // templates read. They are refreshed by every query for the selected account.
@@ -1794,7 +1793,7 @@ namespace RALDATEC.BzPlus.Unit
                     //거래내역 조회
                     Exec("trans.jsp", "Xctl.130205_거래내역조회_당좌거래보증금_Req.xml", "Xctl.130205_거래내역조회_당좌거래보증금_Res.xml", "Xctl.130205_거래내역조회_당좌거래보증금_Test.xml");
                 }
-                // 통장사본출력검사 BIZPM-1225
+                // 통장사본출력검사
 
                 if (FxMsgMgr.GetValue("#통장사본출력").ToString() == "1")
                 {
@@ -1957,7 +1956,6 @@ namespace RALDATEC.BzPlus.Unit
                 FxMainForm.ErrorMessage(e2);
             }
 		}
-		//BIZPM-903
 		private void button2_Click(object sender, System.EventArgs e)
 		{
             try
@@ -2047,7 +2045,7 @@ namespace RALDATEC.BzPlus.Unit
                         Exec("trans.jsp", "Xctl.130205_거래내역조회_당좌거래보증금_Req.xml", "Xctl.130205_거래내역조회_당좌거래보증금_Res.xml", "Xctl.130205_거래내역조회_당좌거래보증금_Test.xml");
                     }
                     
-                    //통장사본검사 BIZPM-1024 2013.04.11 
+                    //통장사본검사
                     if (FxMsgMgr.GetValue("#통장사본출력").ToString() == "1")
                     {
                         AcountCopyPrint.Visible = true;
