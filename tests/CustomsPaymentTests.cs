@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>017 관세 (CustomsPaymentForm): J17.1.</summary>
+	/// <summary>017 관세 (CustomsPaymentForm).</summary>
 	public class CustomsPaymentTests
 	{
 		[Fact]

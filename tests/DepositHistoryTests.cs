@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>002 예금거래내역조회 (bz11200201): J2.1 to J2.7.</summary>
+	/// <summary>002 예금거래내역조회 (bz11200201).</summary>
 	public class DepositHistoryTests
 	{
 		static string Day(int daysBefore)

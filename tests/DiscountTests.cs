@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>021 할인실행 (bz60200203, bz60200203Sub, bz60200203Popup): J21.1, J21.2, J21.4, J21.5; 009 (bz160100304Sub): J9.1.</summary>
+	/// <summary>021 할인실행 (bz60200203, bz60200203Sub, bz60200203Popup); 009 (bz160100304Sub).</summary>
 	public class DiscountTests
 	{
 		/// <summary>Opens the unit after today's notice was seen, and queries the first partner.</summary>

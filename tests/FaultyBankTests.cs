@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>J1.1: the banks now out of service.</summary>
+	/// <summary>001 장애은행조회 (FaultyBankInquiryForm): the banks now out of service.</summary>
 	public class FaultyBankTests
 	{
 		[Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>007 투자신탁신규 (FundAccountSetupForm, bz13800201Sub and its dialogs): J7.1 to J7.5.</summary>
+	/// <summary>007 투자신탁신규 (FundAccountSetupForm, bz13800201Sub and its dialogs).</summary>
 	public class FundAccountSetupTests
 	{
 		static C1FlexGrid Funds(Form form)

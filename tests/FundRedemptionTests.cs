@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>006 투자신탁조회 (FundRedemptionForm, bz13800101Sub, bz13800101Search): J6.1 to J6.6.</summary>
+	/// <summary>006 투자신탁조회 (FundRedemptionForm, bz13800101Sub, bz13800101Search).</summary>
 	public class FundRedemptionTests
 	{
 		static C1FlexGrid Holdings(Form form)

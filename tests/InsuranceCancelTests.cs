@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>003 통합사회보험료 납부취소 (bz120900201, bz120900201Sub): J3.1 to J3.6.</summary>
+	/// <summary>003 통합사회보험료 납부취소 (bz120900201, bz120900201Sub).</summary>
 	public class InsuranceCancelTests
 	{
 		static C1FlexGrid Grid(Form form)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>008 대출약정등록 (bz160100301): J8.1 and J8.2.</summary>
+	/// <summary>008 대출약정등록 (bz160100301).</summary>
 	public class LoanAgreementTests
 	{
 		static C1FlexGrid Refreshed(Bank bank)

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>019 국세입력납부 (NationalTaxPaymentForm = bz20300201, bz20300201Sub): J19.1 to J19.3.</summary>
+	/// <summary>019 국세입력납부 (NationalTaxPaymentForm = bz20300201, bz20300201Sub).</summary>
 	public class NationalTaxTests
 	{
 		/// <summary>Opens the unit and its detail tab with a valid payment of 1,000,000 + 100,000 won

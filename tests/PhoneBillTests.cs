@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>020 전화요금납부 (bz20600101, bz20600101Sub, bz20600201ReceiptInquiry): J20.1 to J20.4.</summary>
+	/// <summary>020 전화요금납부 (bz20600101, bz20600101Sub, bz20600201ReceiptInquiry).</summary>
 	public class PhoneBillTests
 	{
 		static C1FlexGrid Grid(Form form)

@@ -11,8 +11,8 @@ using Xunit;
 namespace BzPlus.Tests
 {
 	/// <summary>
-	/// The purchase-card merchant's units: 010 가맹점조회 (MerchantInquiryForm, J10.1, J10.2), 013 입금내역조회
-	/// (DepositHistoryForm, J13.1) and 015 업체사용번호등록 (bz160100611, J15.1, J15.2).
+	/// The purchase-card merchant's units: 010 가맹점조회 (MerchantInquiryForm), 013 입금내역조회
+	/// (DepositHistoryForm) and 015 업체사용번호등록 (bz160100611).
 	/// </summary>
 	public class PurchaseCardTests
 	{

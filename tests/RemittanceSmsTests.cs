@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>005 송금알림 (RemittanceSmsNoticeForm): J2.8.</summary>
+	/// <summary>005 송금알림 (RemittanceSmsNoticeForm).</summary>
 	public class RemittanceSmsTests
 	{
 		[Fact]

@@ -12,8 +12,8 @@ using Xunit;
 namespace BzPlus.Tests
 {
 	/// <summary>
-	/// 011 판매내역등록 (SalesListRegisterForm, J11.1-J11.5) with its card lookup popup (014, bz160100603Pop) and its
-	/// dialog (bz160100603Sub), and 012 처리결과조회 (TransactionResultForm, J12.1, J12.2).
+	/// 011 판매내역등록 (SalesListRegisterForm) with its card lookup popup (014, bz160100603Pop) and its
+	/// dialog (bz160100603Sub), and 012 처리결과조회 (TransactionResultForm).
 	/// </summary>
 	public class SalesListTests
 	{

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BzPlus.Tests
 {
-	/// <summary>021 세금계산서 연결 (bz60200203TaxConnectSub), opened from a receivable's link in bz60200203: J21.3.</summary>
+	/// <summary>021 세금계산서 연결 (bz60200203TaxConnectSub), opened from a receivable's link in bz60200203.</summary>
 	public class TaxInvoiceLinkTests
 	{
 		/// <summary>Opens the links of the first receivable (R0001, receipt J0001, 5,000,000 asked, 1,000,000 linked)
