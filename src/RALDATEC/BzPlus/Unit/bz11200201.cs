@@ -2005,9 +2005,7 @@ namespace RALDATEC.BzPlus.Unit
                 SetWaitFormCancelButton(true);
 
                 string selectBankCode = FxMsgMgr.BuiltinFunc.GetFieldToken(this.cboAccountNum.Text, ":", 0).Trim();
-                string newAcct = fxBzUnitFunctionProvider.GetNewAccount
-                    (FxMsgMgr.BuiltinFunc.GetFieldToken(this.cboAccountNum.Text, ":", 1),
-                      FxMsgMgr.GetValue("##예금계좌")).Trim();
+                string newAcct = this.g_Acctno;
 
                 FxMsgMgr.SetValue("#계좌번호", newAcct);
 
