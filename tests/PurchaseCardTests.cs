@@ -203,8 +203,12 @@ namespace BzPlus.Tests
 				grid[3, 7] = "BS003";
 				Bank.OnMessageBox("No");
 				Bank.Click(form, "btnSave");
+				Bank.ClickCell(grid, 1, 0);
+				grid[1, 7] = "SU002";
+				Bank.OnMessageBox("No");
+				Bank.Click(form, "btnSave");
 
-				Assert.Equal(new[] { "선택된 업체가 없습니다.", "등록건수는 10건을 초과할 수 없습니다.", "업체사용 번호를 확인하세요.", "중복된 업체사용번호가 있습니다." },
+				Assert.Equal(new[] { "선택된 업체가 없습니다.", "등록건수는 10건을 초과할 수 없습니다.", "업체사용 번호를 확인하세요.", "중복된 업체사용번호가 있습니다.", "중복된 업체사용번호가 있습니다." },
 					bank.Shell.Messages.ToArray());
 				Assert.Equal("", UseNumber(bank, "9410-1100-2233-0003"));
 			}

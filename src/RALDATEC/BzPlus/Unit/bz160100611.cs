@@ -220,13 +220,16 @@ namespace RALDATEC.BzPlus.Unit
 				Hashtable ht = new Hashtable();// 중복확인용 
 				string ssaupnum = "";//사업자번호
 
+				// The numbers of all unselected rows enter the duplicate table first, so a selected
+				// row that reuses one is caught wherever that row stands.
+				for(int i = c1FlexGridTransList.Rows.Fixed; i < c1FlexGridTransList.Rows.Count ; i++)
+					if(!(bool)c1FlexGridTransList.GetData(i,"선택"))
+						ht[c1FlexGridTransList.GetData(i,"업체사용번호").ToString()] = null;
+
 				for(int i = c1FlexGridTransList.Rows.Fixed; i < c1FlexGridTransList.Rows.Count ; i++)
 				{
 					object o = c1FlexGridTransList.GetData(i,"선택");
 					ssaupnum = c1FlexGridTransList.GetData(i,"업체사용번호").ToString();
-					// Unselected rows are read first so their numbers enter the duplicate table; a
-					// selected row that reuses a number held by an unselected row below it is not
-					// caught, because that row has not been visited yet.
 					if(!(bool)o) //선택여부
 					{
 						if(!ht.ContainsKey(ssaupnum))
