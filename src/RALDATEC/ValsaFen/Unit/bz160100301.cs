@@ -406,7 +406,7 @@ namespace RALDATEC.ValsaFen.Unit
                 {
                     object businm = this.FxMsgMgr.GetValue("#업체명정보");
                     // Grid columns come from the query result: 1 and 10 from [6], 2 from [1], 3
-                    // from [5], 4 from [4], 7 from [0] and 9 from [7]. Columns 3 and 4 are formatted with
+                    // from [5], 4 from [4], 7 and 8 from [0] and 9 from [7]. Columns 3 and 4 are formatted with
                     // thousands separators.
                     if(businm != null && !businm.ToString().Equals(""))
                     {
@@ -424,7 +424,7 @@ namespace RALDATEC.ValsaFen.Unit
                             this.c1FlexGridTransList.SetData(iRow, 5 , "0");
                             this.c1FlexGridTransList.SetData(iRow, 6 , "");
                             this.c1FlexGridTransList.SetData(iRow, 7 , arr[i][0]);
-                            this.c1FlexGridTransList.SetData(iRow, 8 , "");
+                            this.c1FlexGridTransList.SetData(iRow, 8 , arr[i][0]);
                             this.c1FlexGridTransList.SetData(iRow, 9 , arr[i][7]);
                             this.c1FlexGridTransList.SetData(iRow, 10, arr[i][6]);
                         }
@@ -623,8 +623,7 @@ namespace RALDATEC.ValsaFen.Unit
 
                 int iRow = this.c1FlexGridTransList.MouseRow;
                 int iCol = this.c1FlexGridTransList.MouseCol;
-                // The service code is read from column 10 and the company code from column 8. Exec
-                // sets column 8 to "".
+                // The service code is read from column 10 and the company code from column 8.
                 string gubun      = (this.c1FlexGridTransList.GetData(iRow, 10)).ToString();
                 string cmpcode    = (this.c1FlexGridTransList.GetData(iRow, 8)).ToString();
                 string cmpname    = (this.c1FlexGridTransList.GetData(iRow, 2)).ToString();
