@@ -22,7 +22,8 @@ namespace RALDATEC.BzPlus.Unit
 		{
 			get
 			{
-				return (CompanyItem)this.Items[this.SelectedIndex];
+				// The entries are the business numbers as strings (see SetItems).
+				return new CompanyItem((String)this.Items[this.SelectedIndex], "");
 			}
 		}
 
