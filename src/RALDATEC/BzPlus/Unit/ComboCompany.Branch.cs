@@ -27,7 +27,8 @@ namespace RALDATEC.BzPlus.Unit
         {
             get
             {
-                return (CompanyItem)this.Items[this.SelectedIndex];
+                // The placeholder at index 0 is a string, not a company: it gives an empty item.
+                return this.Items[this.SelectedIndex] is CompanyItem ? (CompanyItem)this.Items[this.SelectedIndex] : new CompanyItem();
             }
         }
         #endregion
